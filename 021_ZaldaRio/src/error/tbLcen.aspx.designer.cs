@@ -1,0 +1,7 @@
+namespace ZaldaRio.error
+{
+    public partial class tbLcen
+    {
+        protected global::System.Web.UI.WebControls.Literal ltrLc;
+    }
+}

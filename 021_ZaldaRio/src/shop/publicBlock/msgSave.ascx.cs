@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace shop.publicBlock
+{
+    public partial class msgSave
+    {
+        protected System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
