@@ -27,8 +27,8 @@ namespace gum
             string strAds = "";
             try
             {
-                EvvoTo.AdsDal adsDal = new EvvoTo.AdsDal();
-                BririRia.AdsModel adsMdl = new BririRia.AdsModel();
+                EvvoTo.adsDal adsDal = new EvvoTo.adsDal();
+                BririRia.adsMdl adsMdl = new BririRia.adsMdl();
                 adsMdl = adsDal.getAds(adsId);
                 // Only the exact result "可投放" selects pic and link. Any other result, which the
                 // inline comment lists as not started or expired, uses pic2 and link2.

@@ -40,7 +40,7 @@ namespace ZaldaRio.Public
                 int hcId = int.Parse(Request["id"]);
                 lewgum.Cookie.SetCookie("presentClass", hcId.ToString());
 
-                BririRia.newsClassMdl ncMdl = ncBll.getInfo(hcId);
+                BririRia.NewsClassMdl ncMdl = ncBll.getInfo(hcId);
                 niMdl = niBll.getLastNews(hcId);
 
                 //页数控制
