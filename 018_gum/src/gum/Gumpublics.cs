@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Security.Cryptography;
 using lewgum;
+using Cookie = lewgum.Cookie;
 using System.Net.Sockets;
 using System.Net;
 using EvvoTo;

@@ -99,7 +99,7 @@ namespace ZaldaRio.pro
                     int id = int.Parse(strId);
                     pMdl = pBll.getInfo(id);
 
-                    strEndTime = gum.gumPro.formatTimeToTuan800(pMdl.dtEndtime.ToString());
+                    strEndTime = gum.ProjectFormatter.formatTimeToTuan800(pMdl.dtEndtime.ToString());
 
                     
                     ltrBuyBtn.Text = "<a href=\"" + linkHref(pMdl.strLink) + "\" target=\"_blank\"><img src=\"../templates/conponImg/toViewBtn.jpg\"  /></a>";
