@@ -111,6 +111,16 @@ namespace EvvoTo
                     return 0;
             }
         }
+        /// <summary>
+        /// 新闻浏览次数加1
+        /// </summary>
+        public int visitorUpdate(int id)
+        {
+            strCon = "update da_news set n_hits=n_hits+1 where n_id=@id";
+            List<SqlParameter> spl = new List<SqlParameter>();
+            spl.Add(new SqlParameter("@id", id));
+            return con.updata(strCon, spl);
+        }
         #endregion
         #region 删除
         /// <summary>
@@ -247,6 +257,143 @@ namespace EvvoTo
             ddr.Close();
             ddr.Dispose();           
             return hfm;
+        }
+        /// <summary>
+        /// 获取会员自己的新闻（用于会员修改）。Same fields and fallbacks as getInfo(int), but only
+        /// a row of that member is read; for an article of someone else a blank model (usid 0)
+        /// comes back.
+        /// </summary>
+        public BririRia.newsMdl getInfo(int id, int usid)
+        {
+            BririRia.newsMdl hfm = new BririRia.newsMdl();
+            strCon = "select top 1 * from da_news where n_id=@id and n_usid=@usid";
+            List<SqlParameter> spl = new List<SqlParameter>();
+            spl.Add(new SqlParameter("@id", id));
+            spl.Add(new SqlParameter("@usid", usid));
+            ddr = con.dr(strCon, spl);
+            while (ddr.Read())
+            {
+                hfm.title = ddr["n_title"].ToString();
+                hfm.adder = ddr["n_adder"].ToString();
+                hfm.source = ddr["n_source"].ToString();
+                hfm.NewsInfo = ddr["n_NewsInfo"].ToString();
+                hfm.classid = int.Parse(ddr["n_classid"].ToString());
+                try
+                {
+                    hfm.suggest = bool.Parse(ddr["n_suggest"].ToString());
+                }
+                catch
+                {
+                    hfm.suggest = false;
+                }
+                hfm.pic = ddr["n_pic"].ToString();
+                try
+                {
+                    hfm.adDate = DateTime.Parse(ddr["n_date"].ToString());
+                }
+                catch
+                {
+                    hfm.adDate = DateTime.Now;
+                }
+                try
+                {
+                    hfm.ifRed = bool.Parse(ddr["n_red"].ToString());
+                }
+                catch
+                {
+                    hfm.ifRed = false;
+                }
+                try
+                {
+                    hfm.usid = int.Parse(ddr["n_usid"].ToString());
+                }
+                catch
+                {
+                    hfm.usid = 0;
+                }
+                try
+                {
+                    hfm.cityid = int.Parse(ddr["n_cityid"].ToString());
+                }
+                catch
+                {
+                    hfm.cityid = 1;
+                }
+            }
+            ddr.Close();
+            ddr.Dispose();
+            return hfm;
+        }
+        /// <summary>
+        /// 获取新闻内容（编号、标题、栏目名称、内容）。An unknown id gives an empty model.
+        /// </summary>
+        public BririRia.newsInfoMdl getNewsContent(int id)
+        {
+            BririRia.newsInfoMdl niMdl = new BririRia.newsInfoMdl();
+            strCon = "select top 1 n.n_id,n.n_title,n.n_NewsInfo,c.n_ClassName from da_news as n left join da_NewsClass as c on c.n_id=n.n_classid where n.n_id=@id";
+            List<SqlParameter> spl = new List<SqlParameter>();
+            spl.Add(new SqlParameter("@id", id));
+            ddr = con.dr(strCon, spl);
+            while (ddr.Read())
+            {
+                niMdl.Id = int.Parse(ddr["n_id"].ToString());
+                niMdl.FullTitle = ddr["n_title"].ToString();
+                niMdl.ClassName = ddr["n_ClassName"].ToString();
+                niMdl.info = ddr["n_NewsInfo"].ToString();
+            }
+            ddr.Close();
+            ddr.Dispose();
+            return niMdl;
+        }
+        /// <summary>
+        /// 获取某栏目最新的一条新闻。Only online, untrashed rows of the class and city, newest
+        /// first like getList(classid, cityid). With none an empty model comes back.
+        /// </summary>
+        public BririRia.newsInfoMdl getLastNews(int classid, int cityid)
+        {
+            BririRia.newsInfoMdl niMdl = new BririRia.newsInfoMdl();
+            strCon = "select top 1 n.n_id,n.n_title,n.n_NewsInfo,c.n_ClassName from da_news as n left join da_NewsClass as c on c.n_id=n.n_classid where n.n_classid=@classid and n.n_cityid=@cityid and n.n_delete<>1 and n.n_online=1 order by n.n_date desc,n.n_id desc";
+            List<SqlParameter> spl = new List<SqlParameter>();
+            spl.Add(new SqlParameter("@classid", classid));
+            spl.Add(new SqlParameter("@cityid", cityid));
+            ddr = con.dr(strCon, spl);
+            while (ddr.Read())
+            {
+                niMdl.Id = int.Parse(ddr["n_id"].ToString());
+                niMdl.FullTitle = ddr["n_title"].ToString();
+                niMdl.ClassName = ddr["n_ClassName"].ToString();
+                niMdl.info = ddr["n_NewsInfo"].ToString();
+            }
+            ddr.Close();
+            ddr.Dispose();
+            return niMdl;
+        }
+        /// <summary>
+        /// 获取同一栏目中上一篇（"&lt;"）或下一篇（"&gt;"）新闻的编号。Only online, untrashed
+        /// rows count. When there is no such article the given id comes back, so the link stays
+        /// on the current one.
+        /// </summary>
+        public int getIdContent(int id, string strType)
+        {
+            int intReturn = id;
+            if (strType == "<")
+            {
+                strCon = "select top 1 n_id from da_news where n_id<@id and n_classid=(select top 1 n_classid from da_news where n_id=@id) and n_delete<>1 and n_online=1 order by n_id desc";
+            }
+            else
+            {
+                strCon = "select top 1 n_id from da_news where n_id>@id and n_classid=(select top 1 n_classid from da_news where n_id=@id) and n_delete<>1 and n_online=1 order by n_id asc";
+            }
+            List<SqlParameter> spl = new List<SqlParameter>();
+            spl.Add(new SqlParameter("@id", id));
+            ddr = con.dr(strCon, spl);
+            while (ddr.Read())
+            {
+                intReturn = int.Parse(ddr["n_id"].ToString());
+            }
+            ddr.Close();
+            ddr.Dispose();
+            return intReturn;
         }
         #endregion
 

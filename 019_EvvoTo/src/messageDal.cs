@@ -251,6 +251,20 @@ namespace EvvoTo
             dds = con.ds(strCon, sqlPar, "msgLst");
             return dds.Tables["msgLst"];
         }
+        /// <summary>
+        /// 获得用户收件箱中尚未载入的消息
+        /// </summary>
+        /// <param name="intCount">已经载入的消息数量，前intCount条不再返回</param>
+        /// <param name="Uid">用户编号</param>
+        /// <returns>返回消息列表DataTable（列：id,outUserId,info,sendTime），按编号从旧到新</returns>
+        public DataTable getList(int intCount, int Uid)
+        {
+            List<SqlParameter> sqlPar = new List<SqlParameter>();
+            strCon = "select m_id as id,m_outUserId as outUserId,m_info as info,m_sendtime as sendTime from da_message where m_inUserId=@uid and m_id not in (select top " + intCount + " m_id from da_message where m_inUserId=@uid order by m_id asc) order by m_id asc";
+            sqlPar.Add(new SqlParameter("@uid", Uid));
+            dds = con.ds(strCon, sqlPar, "msgLst");
+            return dds.Tables["msgLst"];
+        }
         #endregion
     }
 }

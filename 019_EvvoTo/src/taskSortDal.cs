@@ -373,6 +373,42 @@ namespace EvvoTo
         }
 
         /// <summary>
+        /// 根据逗号隔开的编号，获取相应的任务名称
+        /// </summary>
+        /// <param name="strIds">string 编号，格式为 1,2,3</param>
+        /// <returns>string 名称，以逗号隔开，按t_myid排序</returns>
+        public string getNames(string strIds)
+        {
+            string strReturn = "";
+            List<SqlParameter> sqlPara = new List<SqlParameter>();
+            List<string> names = new List<string>();
+            // Parts that are not whole numbers are skipped; each id is its own parameter.
+            foreach (string s in (strIds ?? "").Split(','))
+            {
+                int n;
+                if (int.TryParse(s.Trim(), out n))
+                {
+                    string name = "@id" + names.Count.ToString();
+                    names.Add(name);
+                    sqlPara.Add(new SqlParameter(name, n));
+                }
+            }
+            if (names.Count == 0)
+                return strReturn;
+            strCon = string.Format("select t_name from da_taskSort where t_id in ({0}) order by t_myid asc", string.Join(",", names.ToArray()));
+            ddr = con.dr(strCon, sqlPara);
+            while (ddr.Read())
+            {
+                if (strReturn != "")
+                    strReturn += ",";
+                strReturn += ddr["t_name"].ToString();
+            }
+            ddr.Close();
+            ddr.Dispose();
+            return strReturn;
+        }
+
+        /// <summary>
         /// 获取最大myid
         /// </summary>
         /// <returns>int 最大myid加1</returns>
