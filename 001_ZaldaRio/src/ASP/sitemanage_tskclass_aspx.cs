@@ -925,7 +925,7 @@ namespace ASP {
             BindingContainer = ((global::System.Web.UI.WebControls.RepeaterItem)(Container.BindingContainer));
             // getTskKindsLogo turns the stored t_logo value into the markup placed before the
             // name.
-            Container.SetDataBoundString(0, global::System.Convert.ToString(gum.gumPro.getTskKindsLogo(this.Eval("t_logo").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            Container.SetDataBoundString(0, global::System.Convert.ToString(gum.ProjectFormatter.getTskKindsLogo(this.Eval("t_logo").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(1, global::System.Convert.ToString(this.Eval("t_className"), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(2, global::System.Convert.ToString(this.Eval("t_myid"), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(3, global::System.Convert.ToString(this.Eval("t_id"), global::System.Globalization.CultureInfo.CurrentCulture));
@@ -979,7 +979,7 @@ namespace ASP {
             Container = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
             global::System.Web.UI.WebControls.RepeaterItem BindingContainer;
             BindingContainer = ((global::System.Web.UI.WebControls.RepeaterItem)(Container.BindingContainer));
-            Container.SetDataBoundString(0, global::System.Convert.ToString(gum.gumPro.getTskKindsLogo(this.Eval("t_logo").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            Container.SetDataBoundString(0, global::System.Convert.ToString(gum.ProjectFormatter.getTskKindsLogo(this.Eval("t_logo").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(1, global::System.Convert.ToString(this.Eval("t_color"), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(2, global::System.Convert.ToString(this.Eval("t_name"), global::System.Globalization.CultureInfo.CurrentCulture));
             Container.SetDataBoundString(3, global::System.Convert.ToString(this.Eval("t_myid"), global::System.Globalization.CultureInfo.CurrentCulture));

@@ -38,7 +38,6 @@ namespace ASP {
     #line hidden
     
     #line 18 "D:\lewww\lewflash.com\sitemanage\bbsinfoadmin.aspx"
-    using ZaldaRio.publicClass;
     
     #line default
     #line hidden
@@ -50,7 +49,6 @@ namespace ASP {
     #line hidden
     
     #line 20 "D:\lewww\lewflash.com\sitemanage\bbsinfoadmin.aspx"
-    using ZaldaRio.webClass.gum;
     
     #line default
     #line hidden
@@ -113,7 +111,7 @@ namespace ASP {
 
                 // The wrapped dependency object is stored statically and attached to every request
                 // in FrameworkInitialize, so a change to the .aspx file invalidates the page.
-                global::ASP.sitemanage_bbsinfoadmin_aspx.__fileDependencies = ((global::System.Web.UI.Page)(this)).GetWrappedFileDependencies(dependencies);
+                global::ASP.sitemanage_bbsinfoadmin_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
 
                 #line default
                 #line hidden
@@ -659,9 +657,9 @@ namespace ASP {
             @__ctrl.SetDataBoundString(8, System.Convert.ToString(this.Eval("a_id"), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(9, System.Convert.ToString(this.Eval("a_suggest"), System.Globalization.CultureInfo.CurrentCulture));
             // Slot 9 puts the raw a_suggest value into the suggest= parameter of the link. Slot 10
-            // uses the text from gum.gumPro.getIfsuggest as the visible link label. Both read the
+            // uses the text from gum.ProjectFormatter.getIfsuggest as the visible link label. Both read the
             // same column, so the label and the query value describe the same row.
-            @__ctrl.SetDataBoundString(10, System.Convert.ToString(gum.gumPro.getIfsuggest(this.Eval("a_suggest").ToString()), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(10, System.Convert.ToString(gum.ProjectFormatter.getIfsuggest(this.Eval("a_suggest").ToString()), System.Globalization.CultureInfo.CurrentCulture));
         
             #line default
             #line hidden

@@ -12,7 +12,6 @@ namespace ASP {
 	using System.Web.UI.HtmlControls;
 	using System.Data.Sql;
 	using System.Data.SqlClient;
-	using PelnolorModel;
 	using Wuqi.Webdiyer;
 	using System.Globalization;
 	using System.Xml.XPath;
@@ -99,7 +98,6 @@ namespace ASP {
 		private System.Web.UI.HtmlControls.HtmlHead @__BuildControl__control2() {
 			System.Web.UI.HtmlControls.HtmlHead @__ctrl;
 			@__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
-			this.Header = @__ctrl;
 			System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
 			@__ctrl1 = this.@__BuildControl__control3();
 			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

@@ -9,7 +9,6 @@ namespace ASP {
 	using System.Web.UI.WebControls;
 	using System.Web.UI.WebControls.WebParts;
 	using System.Web.UI.HtmlControls;
-	using PelnolorModel;
 	using System.Xml.XPath;
 	using ZaldaRio.siteManage;
 	
@@ -67,7 +66,6 @@ namespace ASP {
 		private System.Web.UI.HtmlControls.HtmlHead @__BuildControl__control2() {
 			System.Web.UI.HtmlControls.HtmlHead @__ctrl;
 			@__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
-			this.Header = @__ctrl;
 			System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
 			@__ctrl1 = this.@__BuildControl__control3();
 			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

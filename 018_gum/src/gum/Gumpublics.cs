@@ -1285,5 +1285,22 @@ namespace gum
                 return "none";
             }
         }
+        /// <summary>
+        /// 获取当前城市站的站点名称
+        /// </summary>
+        /// <returns></returns>
+        public string getSiteName()
+        {
+            return getSiteName(GumCitySite.cityid.ToString());
+        }
+        /// <summary>
+        /// 当前城市站的时间
+        /// </summary>
+        /// <param name="intType">格式：2为日期和时间（页面只用这一种）</param>
+        /// <returns></returns>
+        public string getCityDate(int intType)
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
     }
 }

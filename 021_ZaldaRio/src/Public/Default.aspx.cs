@@ -40,7 +40,7 @@ namespace ZaldaRio.Public
                         string headImgUrl = gumUser.getPhoto(gumUser.getInfo(gumUser.getCookie("usid"), "photo"));
                         PelnolorBll.memberBll mBll = new PelnolorBll.memberBll();
 
-                        string realName = mBll.getInfo(loginId).Name;
+                        string realName = mBll.getInfo(loginId).realName;
                         //2.发送信息
                         string sendTime = DateTime.Now.ToString();
                         BririRia.messageMdl mMdl = new BririRia.messageMdl();
@@ -49,7 +49,7 @@ namespace ZaldaRio.Public
                         mMdl.outUserId = loginId;
                         mMdl.inUserId = 0;
                         mMdl.ifRead = false;
-                        mMdl.addWhere = "预约服务留下的讯息，来自" + gc2.getSiteName();
+                        mMdl.title = "预约服务留下的讯息，来自" + gc2.getSiteName();
                         int sendNum = mgBll.add(mMdl);
                         if (sendNum > 0)
                         {
@@ -100,7 +100,7 @@ namespace ZaldaRio.Public
 
                                     string outUserId = mdt.Rows[i]["outUserId"].ToString();
                                     string realName = gumUser.getInfo(mdt.Rows[i]["outUserId"].ToString(), "Name");
-                                    string sendTime = gc2.getTime(int.Parse(mdt.Rows[i]["sendTime"].ToString()));
+                                    string sendTime = publics.shortTime(mdt.Rows[i]["sendTime"].ToString());
                                     string info = mdt.Rows[i]["info"].ToString();
 
                                     echoStr = "<div class=\"defIm2\"><img src=\"" + headImgUrl + "\" width=\"38\" height=\"38\" alt=\"\"></div><div class=\"defIm3\">" + realName + "  <span class=\"sendTimeAndView\">" + sendTime + "</span><div class=\"defIm4\">";

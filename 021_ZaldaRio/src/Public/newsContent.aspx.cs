@@ -61,11 +61,11 @@ namespace ZaldaRio.Public
             {
                 if (pageOrNext == "up")
                 {
-                    urlStr = "?action=view&id=" + niBll.getIdContent(niMdl.Id, "<") + ".html";
+                    urlStr = "?action=view&id=" + niBll.getIdContent(niMdl.Id, "<");
                 }
                 if (pageOrNext == "next")
                 {
-                    urlStr = "?action=view&id=" + niBll.getIdContent(niMdl.Id, ">") + ".html";
+                    urlStr = "?action=view&id=" + niBll.getIdContent(niMdl.Id, ">");
                 }
             }
             return urlStr;

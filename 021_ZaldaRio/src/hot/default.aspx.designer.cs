@@ -14,7 +14,7 @@ namespace ZaldaRio.hot
         /// 自动生成的字段。
         /// 若要进行修改，请将字段声明从设计器文件移到代码隐藏文件。
         /// </remarks>
-        protected global::mainTop mainTop;
+        protected global::ZaldaRio.mainTop mainTop;
 
         /// <summary>
         /// rpSortsList 控件。

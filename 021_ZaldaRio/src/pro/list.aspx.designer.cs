@@ -2,7 +2,7 @@ namespace ZaldaRio.pro
 {
     public partial class list
     {
-        protected global::mainTop mainTop;
+        protected global::ZaldaRio.mainTop mainTop;
         protected global::System.Web.UI.WebControls.Repeater rpbigSortLst;
         protected global::System.Web.UI.WebControls.Panel plCs;
         protected global::System.Web.UI.WebControls.Literal ltrBigName;

@@ -77,7 +77,7 @@ namespace ZaldaRio.register
             else
             {
                 string getValidateNum = "";
-                try { getValidateNum = Session["ValidateNum"].ToString(); }
+                try { getValidateNum = Session["Vnumber"].ToString(); }
                 catch { }
                 if (string.IsNullOrEmpty(getValidateNum))
                 {

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using BririRia;
 using PelnolorBll;
 using gum;
-using BLL;
 namespace ZaldaRio.user
 {
     public partial class newsAdd : System.Web.UI.Page

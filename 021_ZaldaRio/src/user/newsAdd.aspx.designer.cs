@@ -2,7 +2,7 @@ namespace ZaldaRio.user
 {
     public partial class newsAdd
     {
-        protected global::mainTop userTopBlock;
+        protected global::ZaldaRio.mainTop userTopBlock;
         protected global::ZaldaRio.user.userLft userLeftBlock;
         protected global::System.Web.UI.HtmlControls.HtmlForm uInfoForm;
         protected global::System.Web.UI.WebControls.TextBox tbTitle;

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using PelnolorBll;
 using BririRia;
 using gum;
-using BLL;
 namespace ZaldaRio.user
 {
     public partial class uOutMsg_view : System.Web.UI.Page

@@ -2,7 +2,7 @@ namespace ZaldaRio.user
 {
     public partial class uOutMsg_view
     {
-        protected global::mainTop userTopBlock;
+        protected global::ZaldaRio.mainTop userTopBlock;
         protected global::ZaldaRio.user.userLft userLeftBlock;
         protected global::System.Web.UI.WebControls.Literal ltrCountSjx;
         protected global::System.Web.UI.WebControls.Literal ltrCountFjx;

@@ -150,7 +150,7 @@ namespace ZaldaRio.user
             string strTxt = "";
             if (strSh!="1")
             {
-                strTxt = "<a href=\"adsproMdfy.aspx?id=" + pid + "\">修改</a> <a href=\"javascript:void(0)\" onclick=\"gumConfirm('您确认要删除吗？','确认提示框','?action=delete&id=" + pid + "')\">删除</a>";
+                strTxt = "<a href=\"adsProMdfy.aspx?id=" + pid + "\">修改</a> <a href=\"javascript:void(0)\" onclick=\"gumConfirm('您确认要删除吗？','确认提示框','?action=delete&id=" + pid + "')\">删除</a>";
             }
             return strTxt;
         }
