@@ -16,6 +16,7 @@
 	</style>
     <link href="../jquery.alerts/jquery.alerts.css" rel="stylesheet" type="text/css" media="screen"/>
 <script src="../jquery.alerts/alert.js" type="text/javascript" charset="gb2312"></script>
+<script type="text/javascript">function gumConfirm(msg, title, url) { if (confirm(msg)) location.href = url; }</script>
 </head>
 <body>
 	<uc1:UserTop ID="userTopBlock" runat="server" />
