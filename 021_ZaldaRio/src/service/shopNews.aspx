@@ -1,5 +1,5 @@
-<%@ Page Language="C#" CodeBehind="default.aspx.cs" AutoEventWireup="true"
-    Inherits="ZaldaRio.service._default" %>
+<%@ Page Language="C#" CodeBehind="shopNews.aspx.cs" AutoEventWireup="true"
+    Inherits="ZaldaRio.service.shopNews" %>
 
 <%@ Register Src="../Public/mainTop.ascx" TagName="mainTop" TagPrefix="uc1" %>
 <%@ Register Src="../service/newsLft.ascx" TagName="newsLft" TagPrefix="uc2" %>
@@ -23,7 +23,7 @@
     <!--top end------------------------------------------------------------------------->
     <div id="con998">
         <div id="yourPosition">
-            <img src="../templates/images/reg/pzs_06.jpg" /> <div>当前位置：<a href="/">首页</a> > <span><%=strClassName %></span></div>
+            <img src="../templates/images/reg/pzs_06.jpg" /> <div>当前位置：<a href="/">首页</a> > <%=strClassName %></div>
         </div>
         <!--left---------->
         <uc2:newsLft ID="helpLeft" runat="server" />

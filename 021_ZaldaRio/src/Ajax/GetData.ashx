@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="GetData.ashx.cs" Class="Ajax.GetData" %>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="getTskClass.ashx.cs" Class="Ajax.getTskClass" %>

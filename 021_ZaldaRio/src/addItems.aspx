@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="addItems.aspx.cs" Inherits="ZaldaRio.addItems" %>

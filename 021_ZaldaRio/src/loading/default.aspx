@@ -1,0 +1,53 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="_default.aspx.cs" Inherits="ZaldaRio.loading._default" %>
+
+<%@ Register Src="~/Public/mainTop.ascx" TagName="mainTop" TagPrefix="uc1" %>
+<%@ Register Src="~/Public/mainFooter.ascx" TagName="mainFooter" TagPrefix="uc2" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head id="Head1" runat="server">
+    <title><%=strWebTitle %></title>
+</head>
+<body>
+<!--head-->
+<uc1:mainTop ID="mainTop" runat="server" />
+<!--head end-->
+<div class="con970">
+	<!--center block-->
+	<div id="loadingCenterBlock">
+		<!--loading Box-->
+		<div id="loadBox">
+			<div id="loadBoxBg">
+					<h3>会员登录</h3>
+					<form id="loadForm" runat="server">
+					<ul>
+						<li><div>用户名：&nbsp;</div><asp:TextBox ID="tbUwer" runat="server" CssClass="inputClass" Text="请输入用户名" onfocus="select()"></asp:TextBox> <span><span>*</span> <a href="/register/">免费注册</a></span></li>
+						<li><div>密　码：&nbsp;</div><asp:TextBox ID="tbPwd" runat="server" class="inputClass" TextMode="Password"></asp:TextBox></li>
+						<li id="rememberLoadingCheckBox"> <asp:CheckBox ID="cbCheck" runat="server" /> 记住登录状态
+						<asp:HiddenField ID="hfdUrl" runat="server" />
+						</li>
+					    <li class="rememberLoadingCheckBox"><div>
+                          <asp:ImageButton ID="imgLoadBtn" runat="server" ImageUrl="../templates/memberImg/regAndLoading/loading_11.jpg" AlternateText="登录" OnClick="imgLoadBtn_Click" /></div> <div id="forgetPwd"><a href="forget.aspx">忘记密码？</a></div></li>
+					</ul>
+					</form>
+			</div>
+			<div id="loadMsg">
+           <dl>
+                <dd><b>注意事项：</b></dd>
+               <asp:Literal ID="ltrZysx" runat="server"></asp:Literal>
+           </dl>
+     </div>
+		</div>
+		<!--loading Box end-->
+	</div>
+	<!--center block end-->
+</div>
+
+ <div class="con970">
+        <!--footer-->
+        <uc2:mainFooter ID="userFooter" runat="server" />
+        <!--footer end-->
+    </div>
+</body>
+</html>

@@ -1,0 +1,31 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="_default.aspx.cs" Inherits="ZaldaRio.mingdian._default" %>
+
+<%@ Register Src="~/Public/mainTop.ascx" TagName="mainTop" TagPrefix="uc1" %>
+<%@ Register Src="~/Public/mainFooter.ascx" TagName="mainFooter" TagPrefix="uc2" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head runat="server">
+    <title><%=webname %> </title>
+    <link rel="shortcut icon" href="../templates/images/indexImg/icon.ico" />
+    <link rel="Stylesheet" href="../templates/css/pub.css" />
+    <link rel="Stylesheet" href="../templates/css/mindian.css" />
+    <script type="text/javascript" src="../js/jquery.js" language="javascript"></script>
+</head>
+<body>
+    <div style="position: absolute; background: white; width: 100%; height: 190px; top: 0">
+
+<uc1:mainTop ID="tpNvzhuang" runat="server" />
+        <!--navBlock end-->
+    </div>
+    <div style="margin-top: -10px">
+        <iframe frameborder="0" marginheight="0" marginwidth="0" border="0" id="alimamaifrm"
+            name="alimamaifrm" scrolling="no" height="3180px" width="100%" src="<%=myPid %>">
+        </iframe>
+    </div>
+    <div id="footer">
+        <uc2:mainFooter ID="ftNuzhuang" runat="server" />
+    </div>
+</body>
+</html>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="setConfig.cs" Inherits="ZaldaRio.setup.setConfig" %>
