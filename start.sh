@@ -10,7 +10,7 @@ run="$data/run"
 PORT=${PORT:-8080} SQLPORT=${SQLPORT:-1433} SMTPPORT=${SMTPPORT:-25} FCGIPORT=${FCGIPORT:-9000}
 mkdir -p "$run" "$data/mail"
 
-if [ ! -f "$site/bin/ZaldaRio.dll" ] || [ ! -f "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" ] \
+if [ ! -f "$site/bin/ZaldaRio.dll" ] || [ ! -f "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll" ] \
    || [ ! -f "$root/stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll" ]; then
   dotnet build "$root/ZaldaRio.slnx"
 fi
@@ -20,7 +20,7 @@ stop() { kill "${pids[@]}" 2>/dev/null || true; wait 2>/dev/null || true; }
 trap stop EXIT
 trap 'exit 0' INT TERM
 
-dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" "$SQLPORT" "$data/zaldario.db" & pids+=($!)
+dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll" "$SQLPORT" "$data/zaldario.db" & pids+=($!)
 dotnet "$root/stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll" "$SMTPPORT" "$data/mail" & pids+=($!)
 MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:"$FCGIPORT" & pids+=($!)
 sed -e "s|@PORT@|$PORT|; s|@FCGI@|$FCGIPORT|; s|@ROOT@|$site|; s|@RUN@|$run|g" "$root/host/nginx.conf" > "$run/nginx.conf"

@@ -29,7 +29,7 @@ namespace ZaldaRio.Tests
             folder = Path.Combine(Path.GetTempPath(), "zaldario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Port = FreePort();
-            server = Start("dotnet", Quote(Path.Combine(Root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll")) + " " + Port + " " + Quote(Path.Combine(folder, "test.db")));
+            server = Start("dotnet", Quote(Path.Combine(Root, "stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll")) + " " + Port + " " + Quote(Path.Combine(folder, "test.db")));
             WaitForPort(Port);
             ConnectionString = "server=127.0.0.1," + Port + ";database=zaldario;uid=sa;pwd=sa";
             ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
