@@ -24,18 +24,17 @@ namespace EvvoTo
         /// <returns></returns>
         public int insert(WebMasterMdl wmrMdl)
         {
-            // The payment password is not set on insert; it is only written by
-            // modify(WebMasterMdl).
             strCon = @"insert into da_WebMaster 
-                    (w_user,w_pwd,w_cityid,w_addtime,w_working) 
+                    (w_user,w_pwd,w_cityid,w_addtime,w_working,w_payPwd) 
                     values 
-                    (@user,@pwd,@cityid,@addtime,@working)";
+                    (@user,@pwd,@cityid,@addtime,@working,@payPwd)";
             List<SqlParameter> pc = new List<SqlParameter>();
             pc.Add(new SqlParameter("@user",wmrMdl.user));
             pc.Add(new SqlParameter("@pwd",wmrMdl.pwd));
             pc.Add(new SqlParameter("@cityid",wmrMdl.cityid));
             pc.Add(new SqlParameter("@addtime", DateTime.Now));
             pc.Add(new SqlParameter("@working",wmrMdl.working));
+            pc.Add(new SqlParameter("@payPwd", wmrMdl.payPwd ?? ""));
             return con.updata(strCon,pc);
         }
 

@@ -10,6 +10,8 @@ using System.Text;
 using System.Threading;
 using Xunit;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZaldaRio.Tests
 {
     /// <summary>
@@ -24,7 +26,10 @@ namespace ZaldaRio.Tests
         readonly string folder;
         readonly Process server;
 
-        public Database()
+        public Database() : this(true) { }
+
+        /// <param name="loadSchema">false leaves the database empty, for the install wizard to fill.</param>
+        internal Database(bool loadSchema)
         {
             folder = Path.Combine(Path.GetTempPath(), "zaldario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -41,7 +46,7 @@ namespace ZaldaRio.Tests
             FieldInfo cached = system == null ? null : system.GetValue(null).GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
             if (cached != null) cached.SetValue(system.GetValue(null), null);
             ConfigurationManager.RefreshSection("appSettings");
-            LoadSchema();
+            if (loadSchema) LoadSchema();
         }
 
         void LoadSchema()

@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace ZaldaRio.Tests
+{
+    /// <summary>
+    /// The whole program as start.sh runs it, on free ports: the SQL Server stand-in with an empty database, the SMTP
+    /// stand-in (port 25, as gum's Mail sends), fastcgi-mono-server4 on a copy of the site root (the site writes into
+    /// it), and nginx in front. Install() runs the install wizard once, as a new user would.
+    /// </summary>
+    public class Site : IDisposable
+    {
+        public const string AdminUser = "siteadmin", AdminPwd = "admin123", SiteName = "长沙购物网";
+        public readonly Database Db = new Database(false);
+        public readonly string Root, MailFolder, BaseUrl;
+        readonly string folder;
+        readonly List<Process> processes = new List<Process>();
+        bool installed;
+
+        public Site()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "zaldario-site-" + Guid.NewGuid().ToString("N"));
+            Root = Path.Combine(folder, "site");
+            MailFolder = Path.Combine(folder, "mail");
+            string run = Path.Combine(folder, "run");
+            Directory.CreateDirectory(MailFolder);
+            Directory.CreateDirectory(run);
+            Copy(Path.Combine(Database.Root, "021_ZaldaRio/src"), Root);
+            int fcgi = Database.FreePort(), web = Database.FreePort();
+            processes.Add(Database.Start("dotnet", Database.Quote(Path.Combine(Database.Root, "stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll")) + " 25 " + Database.Quote(MailFolder)));
+            processes.Add(Database.Start("fastcgi-mono-server4", "/applications=/:" + Root + " /socket=tcp:127.0.0.1:" + fcgi, Root, "MONO_IOMAP", "all"));
+            string conf = File.ReadAllText(Path.Combine(Database.Root, "host/nginx.conf"))
+                .Replace("@PORT@", web.ToString()).Replace("@FCGI@", fcgi.ToString()).Replace("@ROOT@", Root).Replace("@RUN@", run);
+            File.WriteAllText(Path.Combine(run, "nginx.conf"), conf);
+            processes.Add(Database.Start("nginx", "-c " + Database.Quote(Path.Combine(run, "nginx.conf"))));
+            Database.WaitForPort(25);
+            Database.WaitForPort(fcgi);
+            Database.WaitForPort(web);
+            BaseUrl = "http://127.0.0.1:" + web;
+        }
+
+        /// <summary>The install wizard: setup/index.html → setConfig.aspx → creatBase.aspx?action=sql → siteInfoSet.aspx.</summary>
+        public void Install()
+        {
+            lock (this)
+            {
+                if (installed) return;
+                Browser b = new Browser(BaseUrl);
+                Assert.Contains("setConfig.aspx", b.Get("/setup/index.html"));
+                Assert.Equal("1", b.Post("/setup/setConfig.aspx", "sServer", "127.0.0.1," + Db.Port, "sDatabase", "zaldario", "sUser", "sa", "sPwd", "sa").Trim());
+                for (int i = 0; i < 100 && !b.Get("/setup/creatBase.aspx?action=sql").Contains("恭喜"); i++) Thread.Sleep(300);
+                Assert.Contains("恭喜", b.Html);
+                b.Get("/setup/siteInfoSet.aspx");
+                b.Submit("Button1", "tbWebName", SiteName, "tbWebTitle", SiteName, "tbAdmUser", AdminUser, "tbAdmPwd", AdminPwd);
+                Assert.Contains("finished.aspx", b.Url);
+                installed = true;
+            }
+        }
+
+        /// <summary>
+        /// A browser holding the cookies that the administrator login (webMasterBll.login) sets. The login page itself
+        /// asks for the captcha image's text, which a test can't read; its other paths have tests of their own.
+        /// </summary>
+        public Browser Admin()
+        {
+            Install();
+            Browser b = new Browser(BaseUrl);
+            b.SetCookie("MFlag", "true");
+            b.SetCookie("MManager", AdminUser);
+            b.SetCookie("MCity", "1");
+            return b;
+        }
+
+        /// <summary>A browser holding the cookies that the member login (memberBll.login) sets for this member.</summary>
+        public Browser Member(BririRia.memberMdl m)
+        {
+            Install();
+            Browser b = new Browser(BaseUrl);
+            b.SetCookie("UFlag", "true");
+            b.SetCookie("usid", m.id.ToString());
+            b.SetCookie("loginName", Uri.EscapeDataString(m.userName));
+            b.SetCookie("userMny", m.mmoney.ToString());
+            b.SetCookie("uCntMny", m.cannotUseMny.ToString());
+            return b;
+        }
+
+        /// <summary>Registers a member through EvvoTo, as register/default.aspx stores one, and returns it with its id.</summary>
+        public BririRia.memberMdl NewMember(string name)
+        {
+            Install();
+            BririRia.memberMdl m = DataAccessTests.NewMember(name);
+            new EvvoTo.memberDal().insert(m);
+            m.id = new EvvoTo.memberDal().getInfo(name).id;
+            return m;
+        }
+
+        /// <summary>The mails the SMTP stand-in received, oldest first.</summary>
+        public string[] Mails()
+        {
+            string[] files = Directory.GetFiles(MailFolder);
+            Array.Sort(files);
+            return Array.ConvertAll(files, File.ReadAllText);
+        }
+
+        static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
+            foreach (string d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in processes)
+            {
+                try { Process.Start("kill", "-TERM " + p.Id).WaitForExit(); p.WaitForExit(5000); } catch (Exception) { }
+            }
+            Db.Dispose();
+            try { Directory.Delete(folder, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("site")]
+    public class SiteCollection : ICollectionFixture<Site> { }
+
+    /// <summary>
+    /// A visitor: keeps cookies, follows redirects, posts Web Forms back with the page's hidden fields
+    /// (__VIEWSTATE, __EVENTVALIDATION …) and the clicked button's name.
+    /// </summary>
+    public class Browser
+    {
+        readonly string baseUrl;
+        public readonly CookieContainer Cookies = new CookieContainer();
+        public string Html = "", Url = "";
+
+        public Browser(string baseUrl) { this.baseUrl = baseUrl; }
+
+        public string Get(string path) { return Send("GET", Absolute(path), null, null); }
+
+        /// <summary>Posts name/value pairs as a plain form.</summary>
+        public string Post(string path, params string[] nameValues)
+        {
+            return Send("POST", Absolute(path), Encode(Pairs(nameValues)), "application/x-www-form-urlencoded");
+        }
+
+        /// <summary>Posts the current page back: its hidden fields, the given fields and the clicked button.</summary>
+        public string Submit(string button, params string[] nameValues)
+        {
+            Dictionary<string, string> form = Hidden();
+            foreach (KeyValuePair<string, string> kv in Pairs(nameValues)) form[kv.Key] = kv.Value;
+            if (button != null) form[button] = "submit";
+            return Send("POST", Url, Encode(form), "application/x-www-form-urlencoded");
+        }
+
+        /// <summary>A __doPostBack(target, argument) from the current page (link buttons, the pager).</summary>
+        public string PostBack(string target, string argument, params string[] nameValues)
+        {
+            List<string> all = new List<string>(nameValues) { "__EVENTTARGET", target, "__EVENTARGUMENT", argument };
+            return Submit(null, all.ToArray());
+        }
+
+        /// <summary>Posts the current page back as multipart/form-data with one file.</summary>
+        public string Upload(string button, string fileField, string fileName, byte[] content, params string[] nameValues)
+        {
+            Dictionary<string, string> form = Hidden();
+            foreach (KeyValuePair<string, string> kv in Pairs(nameValues)) form[kv.Key] = kv.Value;
+            form[button] = "submit";
+            string boundary = "----zaldario" + Guid.NewGuid().ToString("N");
+            MemoryStream body = new MemoryStream();
+            Action<string> write = s => { byte[] b = Encoding.UTF8.GetBytes(s); body.Write(b, 0, b.Length); };
+            foreach (KeyValuePair<string, string> kv in form)
+                write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + kv.Key + "\"\r\n\r\n" + kv.Value + "\r\n");
+            write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            body.Write(content, 0, content.Length);
+            write("\r\n--" + boundary + "--\r\n");
+            return Send("POST", Url, body.ToArray(), "multipart/form-data; boundary=" + boundary);
+        }
+
+        /// <summary>The page's text without tags, scripts' text kept (alerts carry the pages' messages).</summary>
+        public string Text { get { return WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(Html, "<[^>]+>", " "), "\\s+", " ")); } }
+
+        public string Cookie(string name)
+        {
+            Cookie c = Cookies.GetCookies(new Uri(baseUrl))[name];
+            return c == null ? null : Uri.UnescapeDataString(c.Value);
+        }
+
+        public void SetCookie(string name, string value) { Cookies.Add(new Uri(baseUrl), new Cookie(name, value, "/")); }
+
+        public Dictionary<string, string> Hidden()
+        {
+            Dictionary<string, string> form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*>", RegexOptions.IgnoreCase))
+            {
+                Match name = Regex.Match(m.Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Value, "value=\"([^\"]*)\"");
+                if (name.Success) form[WebUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? WebUtility.HtmlDecode(value.Groups[1].Value) : "";
+            }
+            return form;
+        }
+
+        string Absolute(string path) { return path.StartsWith("http") ? path : baseUrl + path; }
+
+        static List<KeyValuePair<string, string>> Pairs(string[] nv)
+        {
+            List<KeyValuePair<string, string>> list = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i + 1 < nv.Length; i += 2) list.Add(new KeyValuePair<string, string>(nv[i], nv[i + 1]));
+            return list;
+        }
+
+        static byte[] Encode(IEnumerable<KeyValuePair<string, string>> form)
+        {
+            List<string> parts = new List<string>();
+            foreach (KeyValuePair<string, string> kv in form) parts.Add(Uri.EscapeDataString(kv.Key) + "=" + Uri.EscapeDataString(kv.Value ?? ""));
+            return Encoding.ASCII.GetBytes(string.Join("&", parts));
+        }
+
+        string Send(string method, string url, byte[] body, string contentType)
+        {
+            for (int hop = 0; hop < 10; hop++)
+            {
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+                req.Method = method;
+                req.AllowAutoRedirect = false;
+                req.CookieContainer = Cookies;
+                req.Timeout = 120000;
+                if (body != null)
+                {
+                    req.ContentType = contentType;
+                    using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
+                }
+                HttpWebResponse res;
+                try { res = (HttpWebResponse)req.GetResponse(); }
+                catch (WebException e) when (e.Response != null) { res = (HttpWebResponse)e.Response; }
+                using (res)
+                {
+                    byte[] bytes;
+                    using (MemoryStream ms = new MemoryStream()) { res.GetResponseStream().CopyTo(ms); bytes = ms.ToArray(); }
+                    int code = (int)res.StatusCode;
+                    if (code >= 300 && code < 400 && res.Headers["Location"] != null)
+                    {
+                        url = new Uri(new Uri(url), res.Headers["Location"]).ToString();
+                        method = "GET"; body = null;
+                        continue;
+                    }
+                    string head = Encoding.ASCII.GetString(bytes, 0, Math.Min(bytes.Length, 3000)).ToLowerInvariant();
+                    Encoding enc = (res.ContentType ?? "").ToLowerInvariant().Contains("gb2312") || (!(res.ContentType ?? "").ToLowerInvariant().Contains("utf-8") && head.Contains("charset=gb2312"))
+                        ? Encoding.GetEncoding("GB2312") : Encoding.UTF8;
+                    Url = url;
+                    Html = enc.GetString(bytes);
+                    if (code >= 500) throw new Exception("HTTP " + code + " from " + url + "\n" + Text);
+                    return Html;
+                }
+            }
+            throw new Exception("too many redirects: " + url);
+        }
+    }
+}
