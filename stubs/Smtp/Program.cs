@@ -4,9 +4,10 @@
 // encrypted) and writes each message it receives (envelope and data) to its own file, so a run can read
 // what the site sent.
 //
-// Usage: dotnet SmtpStandIn.dll [port] [folder]
-//   port   defaults to 25
-//   folder defaults to data/mail under the current directory (the repository's /data/ is git-ignored)
+// Usage: dotnet SmtpStandIn.dll [port] [folder] [address]
+//   port    defaults to 25
+//   folder  defaults to data/mail under the current directory (the repository's /data/ is git-ignored)
+//   address defaults to 127.0.0.1; the tests give each run its own loopback address, since the site always uses 25
 //
 // Each file is <time>-<n>.eml: X-Envelope-From, X-Envelope-To (one per recipient) and, when the client
 // logged in, X-Auth-User lines, then the message data as sent, dot-unstuffed, byte for byte.
@@ -32,9 +33,10 @@ namespace SmtpStandIn
             _folder = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine("data", "mail"));
             Directory.CreateDirectory(_folder);
 
-            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+            IPAddress address = args.Length > 2 ? IPAddress.Parse(args[2]) : IPAddress.Loopback;
+            TcpListener listener = new TcpListener(address, port);
             listener.Start();
-            Console.WriteLine("SMTP stand-in on 127.0.0.1:" + port + ", writing mail to " + _folder);
+            Console.WriteLine("SMTP stand-in on " + address + ":" + port + ", writing mail to " + _folder);
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();

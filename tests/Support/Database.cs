@@ -98,11 +98,11 @@ namespace ZaldaRio.Tests
             return port;
         }
 
-        public static void WaitForPort(int port)
+        public static void WaitForPort(int port, string host = "127.0.0.1")
         {
             for (int i = 0; i < 300; i++)
             {
-                try { using (new TcpClient("127.0.0.1", port)) return; }
+                try { using (new TcpClient(host, port)) return; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
             throw new TimeoutException("nothing listens on port " + port);

@@ -20,6 +20,8 @@ namespace ZaldaRio.Tests
         public const string AdminUser = "siteadmin", AdminPwd = "admin123", SiteName = "长沙购物网";
         public readonly Database Db = new Database(false);
         public readonly string Root, MailFolder, BaseUrl;
+        /// <summary>The loopback address the SMTP stand-in listens on (port 25): the mail server to set on siteManage/PostMail.aspx.</summary>
+        public readonly string MailHost = "127." + new Random().Next(1, 255) + "." + new Random().Next(1, 255) + ".1";
         readonly string folder;
         readonly List<Process> processes = new List<Process>();
         bool installed;
@@ -34,13 +36,13 @@ namespace ZaldaRio.Tests
             Directory.CreateDirectory(run);
             Copy(Path.Combine(Database.Root, "021_ZaldaRio/src"), Root);
             int fcgi = Database.FreePort(), web = Database.FreePort();
-            processes.Add(Database.Start("dotnet", Database.Quote(Path.Combine(Database.Root, "stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll")) + " 25 " + Database.Quote(MailFolder)));
+            processes.Add(Database.Start("dotnet", Database.Quote(Path.Combine(Database.Root, "stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll")) + " 25 " + Database.Quote(MailFolder) + " " + MailHost));
             processes.Add(Database.Start("fastcgi-mono-server4", "/applications=/:" + Root + " /socket=tcp:127.0.0.1:" + fcgi, Root, "MONO_IOMAP", "all"));
             string conf = File.ReadAllText(Path.Combine(Database.Root, "host/nginx.conf"))
                 .Replace("@PORT@", web.ToString()).Replace("@FCGI@", fcgi.ToString()).Replace("@ROOT@", Root).Replace("@RUN@", run);
             File.WriteAllText(Path.Combine(run, "nginx.conf"), conf);
             processes.Add(Database.Start("nginx", "-c " + Database.Quote(Path.Combine(run, "nginx.conf"))));
-            Database.WaitForPort(25);
+            Database.WaitForPort(25, MailHost);
             Database.WaitForPort(fcgi);
             Database.WaitForPort(web);
             BaseUrl = "http://127.0.0.1:" + web;
