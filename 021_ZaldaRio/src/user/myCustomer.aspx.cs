@@ -172,6 +172,7 @@ namespace ZaldaRio.user
             mbMdl.area = "";
             mbMdl.mtype = '0';
             mbMdl.musid = int.Parse(gum.gumUser.getCookie("usid"));
+            mbMdl.strXzlou = "";
             mbMdl.lastLoginTime = DateTime.Now;
 
 
