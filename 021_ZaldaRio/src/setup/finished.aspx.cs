@@ -27,7 +27,7 @@ namespace ZaldaRio.setup
             if (lewgum.Cookie.GetCookie("admUser") != null)
             {
                 ltrQt.Text = "http://" + Request.Url.Host;
-                ltrHt.Text = "http://" + Request.Url.Host + "/sitemanage/";
+                ltrHt.Text = "http://" + Request.Url.Host + "/siteManage/";
                 ltrHtUser.Text = lewgum.Cookie.GetCookie("admUser");
                 ltrHtPwd.Text = lewgum.Cookie.GetCookie("admPwd");
             }

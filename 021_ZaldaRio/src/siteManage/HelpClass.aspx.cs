@@ -40,10 +40,10 @@ namespace ZaldaRio.siteManage
         public void pgLoad()
         {
             pnAdd.Visible = false;
-            this.ltrNewsClassAdmin.Text = "<tr><td class=\"td2\"><b>操作选项</b></td><td class=\"td2\"><a href=\"helpClass.aspx\">分类管理</a> | ";
+            this.ltrNewsClassAdmin.Text = "<tr><td class=\"td2\"><b>操作选项</b></td><td class=\"td2\"><a href=\"HelpClass.aspx\">分类管理</a> | ";
             if (lewgum.Cookie.GetCookie("MManager") == "lewgum" || lewgum.Cookie.GetCookie("MManager") == "master")
             {
-                ltrNewsClassAdmin.Text += "<a href=\"helpClass.aspx?action=add\">添加分类</a> | ";
+                ltrNewsClassAdmin.Text += "<a href=\"HelpClass.aspx?action=add\">添加分类</a> | ";
             }
             ltrNewsClassAdmin.Text += " <a href=\"helpAdd.aspx\">添加信息</a></td></tr>";
         }

@@ -19,7 +19,7 @@ namespace ZaldaRio.siteManage
             lewgum.Cookie.ClearCookie("MFlag");
             lewgum.Cookie.ClearCookie("MManager");
             lewgum.Cookie.ClearCookie("MCity");
-            Response.Redirect("/sitemanage/");
+            Response.Redirect("/siteManage/");
         }
     }
 }

@@ -165,7 +165,7 @@ namespace ZaldaRio.siteManage
                     int isSuccess = hifbll.delete(getId);
                     if (isSuccess > 0)
                     {
-                        Response.Write(cc.MessageBox("系统提示：删除成功！", "HelpList.aspx"));
+                        Response.Write(cc.MessageBox("系统提示：删除成功！", "helpList.aspx"));
                     }
                     else
                     {

@@ -28,7 +28,7 @@ namespace ZaldaRio.siteManage
             list += "<li><a href=\"main.aspx\" onmouseover=\"parent.frmleft.disp(1);\" target=\"frmright\"><span>系统管理</span></a></li>";
             list += "<li><a href=\"blockAdmin.aspx\" onmouseover=\"parent.frmleft.disp(7);\" target=\"frmright\"><span>版块管理</span></a></li>";
             list += "<li><a href=\"HelpClass.aspx\" onmouseover=\"parent.frmleft.disp(2);\" target=\"frmright\"><span>栏目管理</span></a></li>";
-            list += "<li><a href=\"newsClass.aspx\" onmouseover=\"parent.frmleft.disp(3);\" target=\"frmright\"><span>新闻管理</span></a></li>";
+            list += "<li><a href=\"NewsClass.aspx\" onmouseover=\"parent.frmleft.disp(3);\" target=\"frmright\"><span>新闻管理</span></a></li>";
             list += "<li><a href=\"memberAdmin.aspx\" onmouseover=\"parent.frmleft.disp(4);\" target=\"frmright\"><span>会员管理</span></a></li>";
             list += "<li><a href=\"getProAdmin.aspx\" onmouseover=\"parent.frmleft.disp(5);\" target=\"frmright\"><span>产品专区</span></a></li>";
             list += "<li><a href=\"hotSearchKey.aspx\" onmouseover=\"parent.frmleft.disp(10);\" target=\"frmright\"><span>其它管理</span></a></li>";

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="setting.aspx.cs" Inherits="ZaldaRio.siteManage.setting" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="setting.aspx.cs" Inherits="ZaldaRio.siteManage.setting" ValidateRequest="false" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
@@ -10,7 +10,7 @@
     <link href="../Public/publicCS.css" rel="Stylesheet" />
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" enctype="multipart/form-data">
         <table cellpadding="3" cellspacing="1" border="0" width="100%" align="center">
         <tr>
             <td colspan="2" height="25" class="td_title" style="text-align:center">网站基本设置 
@@ -19,7 +19,7 @@
         </tr>
         <tr>
             <td width="20%">
-            </td>
+                网站简称：</td>
             <td class="tdheight">
                 <asp:TextBox ID="tbWebName" runat="server" Width="200px"></asp:TextBox> <span class="grey left15">网站名称简称！</span></td>
         </tr>
@@ -65,14 +65,14 @@
         </tr>
         <tr>
             <td>
-            </td>
+                VIP会员费用：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbVip" runat="server" Width="50px"></asp:TextBox> 元/月 &nbsp;&nbsp;办事明星：<asp:TextBox ID="tbStar" runat="server" Width="50px"></asp:TextBox>
             </td>
         </tr>
         <tr>
             <td>
-            </td>
+                产品天数：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbProDay" runat="server" Width="200px"></asp:TextBox> <span class="grey left15">请填数字，单位：元。</span>
             </td>
@@ -121,21 +121,21 @@
         </tr>
         <tr>
             <td>
-            </td>
+                传真：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbFax" runat="server" Width="500px" Height="60px" TextMode="MultiLine"></asp:TextBox>
             </td>
         </tr>
         <tr>
             <td>
-            </td>
+                服务时间：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbServiceTime" runat="server" Width="500px" Height="60px" TextMode="MultiLine"></asp:TextBox>
             </td>
         </tr>
         <tr>
             <td>
-            </td>
+                视频代码：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbYhjVideo" runat="server" Width="500px" Height="60px" TextMode="MultiLine"></asp:TextBox>
                  <span class="grey left15">到alimama 我的推广 > 频道推广 里获取</span>
@@ -151,7 +151,7 @@
         </tr>
         <tr>
             <td>
-            </td>
+                邮箱：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbMail" runat="server" Width="500px" Height="60px" TextMode="MultiLine"></asp:TextBox> 
                  <span class="grey left15">到alimama 我的推广 > 频道推广 里获取</span>
@@ -167,14 +167,14 @@
         </tr>
         <tr>
             <td>
-            </td>
+                流量统计代码：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbLiuliang" runat="server" TextMode="MultiLine" Height="80px" Width="505px"></asp:TextBox>
             </td>
         </tr>
         <tr>
             <td>
-            </td>
+                ICP备案号：</td>
             <td class="forumRow tdheight">
                 <asp:TextBox ID="tbICP" runat="server" Width="200px"></asp:TextBox>
             </td>

@@ -23,7 +23,7 @@
         <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
             <tr>
                 <td width="40%" height="30" class="td1">
-                    </td>
+                    栏目名称</td>
                 <td width="60%" class="td1">
                     <asp:TextBox ID="tbName" runat="server"></asp:TextBox> 
                     <asp:Literal ID="ltrName" runat="server"></asp:Literal>

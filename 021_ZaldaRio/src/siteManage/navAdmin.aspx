@@ -17,28 +17,28 @@
             <table width="100%" border="0" cellpadding="0" cellspacing="0">
                 <tr>
                     <td width="100%" colspan="6" class="td1">
-                        <asp:Literal ID="ltrPositionPage" runat="server"></asp:Literal> 
+                        导航管理 <asp:Literal ID="ltrPositionPage" runat="server"></asp:Literal> 
                         <asp:Literal ID="ltrAdd" runat="server"></asp:Literal><asp:Literal ID="ltrmsg" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <asp:Panel ID="pnlModify" runat="server">
                 <tr>
                     <td width="15%" class="td1">
-                        &nbsp;</td>
+                        导航名称</td>
                     <td width="80%" class="td1" colspan="2">
                         <asp:TextBox ID="tbmodifyName" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrmodifyname" runat="server"></asp:Literal></td>
                         <td colspan="3" class="td1">&nbsp;</td>
                 </tr>
                 <tr>
                     <td width="15%" class="td1">
-                        &nbsp;</td>
+                        链接地址</td>
                     <td width="80%" class="td1" colspan="2">
                         <asp:TextBox ID="tbModifylink" runat="server" Width="450px" ToolTip="不修改请留空"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="Literal1" runat="server"></asp:Literal></td>
                         <td colspan="3" class="td1">&nbsp;</td>
                 </tr>
                 <tr>
                     <td width="15%" class="td1">
-                        &nbsp;</td>
+                        排序</td>
                     <td width="80%" class="td1" colspan="2">
                         <asp:TextBox ID="tbModifyMyid" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrModifyMyid" runat="server"></asp:Literal></td>
                         <td colspan="3" class="td1"> 排序ID（请填数字,顺序为从小到大排列） <asp:HiddenField ID="hfdid" runat="server" /></td>
@@ -58,12 +58,12 @@
                 </tr>
                 </asp:Panel>
                 <tr>
-                    <td class="td1">&nbsp;</td>
-                    <td class="td1">&nbsp;</td>
-                    <td class="td1">&nbsp;</td>
-                    <td class="td1">&nbsp;</td>
-                    <td class="td1">&nbsp;</td>
-                    <td class="td1">&nbsp;</td>
+                    <td class="td1">编号</td>
+                    <td class="td1">导航名称</td>
+                    <td class="td1">链接地址</td>
+                    <td class="td1">排序</td>
+                    <td class="td1">显示状态</td>
+                    <td class="td1">操作</td>
                 </tr>
                 <asp:Repeater ID="dlBanner" runat="server">
                     <ItemTemplate>

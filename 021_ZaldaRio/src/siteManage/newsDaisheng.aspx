@@ -9,6 +9,18 @@
     <link href="../Public/manage.css" rel="Stylesheet" />
     <link href="../Public/manageMain.css" rel="stylesheet" type="text/css" />
     <link href="../Public/publicCS.css" rel="Stylesheet" />
+    <script type="text/javascript">
+        function doSelected(action) {
+            var ids = [];
+            var boxes = document.getElementsByName("select");
+            for (var i = 0; i < boxes.length; i++) {
+                if (boxes[i].checked) ids.push(boxes[i].value);
+            }
+            if (ids.length == 0) { alert("请先选择信息！"); return; }
+            if (!confirm("请慎用删除功能，删除后不能恢复，确认要删除吗？")) return;
+            location.href = "newsDaisheng.aspx?action=" + action + "&delId=" + ids.join(",");
+        }
+    </script>
 </head>
 <body>
     <form id="form1" runat="server">
@@ -31,6 +43,17 @@
                 </tr>
                 </table>
                 </asp:Panel>
+            <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
+                <tr>
+                    <th width="100%" colspan="8" style="text-align: center;">
+                        待审核新闻列表
+                    </th>
+                </tr>
+                <tr>
+                    <td class="td1" colspan="8">
+                        <div>
+                            <a href="javascript:doSelected('delpro')">删除选中信息</a>
+                            &nbsp;&nbsp;新闻标题：
                             <asp:TextBox ID="tbSearch" runat="server"></asp:TextBox>
                             <asp:Button ID="Button1" runat="server" Text="搜 索" CssClass="button" Height="24px" OnClick="Button1_Click" />&nbsp;&nbsp;
                                 <asp:Button ID="Button2" runat="server" Text=" 显示所有 " CssClass="button" Height="24px" Width="80px" OnClick="Button2_Click" /></div>
@@ -38,6 +61,16 @@
                 </tr>
                 <asp:Repeater ID="dlNewsList" runat="server">
                     <HeaderTemplate>
+                        <tr>
+                            <td class="td2"><b>编号</b></td>
+                            <td class="td2"><b>标题</b></td>
+                            <td class="td2"><b>发布会员</b></td>
+                            <td class="td2"><b>来源</b></td>
+                            <td class="td2"><b>推荐</b></td>
+                            <td class="td2"><b>日期</b></td>
+                            <td class="td2"><b>审核</b></td>
+                            <td class="td2"><b>选择</b></td>
+                        </tr>
                     </HeaderTemplate>
                     <ItemTemplate>
                         <tr>

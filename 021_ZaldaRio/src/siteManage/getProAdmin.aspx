@@ -9,6 +9,18 @@
     <link href="../Public/manage.css" rel="Stylesheet" />
     <link href="../Public/manageMain.css" rel="stylesheet" type="text/css" />
     <link href="../Public/publicCS.css" rel="Stylesheet" />
+    <script type="text/javascript">
+        function doSelected(action) {
+            var ids = [];
+            var boxes = document.getElementsByName("select");
+            for (var i = 0; i < boxes.length; i++) {
+                if (boxes[i].checked) ids.push(boxes[i].value);
+            }
+            if (ids.length == 0) { alert("请先选择产品！"); return; }
+            if (action == "delpro" && !confirm("请慎用删除功能，删除后不能恢复，确认要删除吗？")) return;
+            location.href = "getProAdmin.aspx?action=" + action + "&delId=" + ids.join(",");
+        }
+    </script>
 </head>
 <body>
     <form id="form1" runat="server" action="getProAdmin.aspx">
@@ -57,6 +69,9 @@
                 <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
                 <tr>
                     <td class="td2">
+                            <a href="javascript:doSelected('makeHtml')">生成选中产品的HTML</a> |
+                            <a href="javascript:doSelected('delpro')">删除选中产品</a>
+                            &nbsp;&nbsp;
                             <asp:TextBox ID="tbSearch" runat="server"></asp:TextBox>
                             <asp:Button ID="Button1" runat="server" Text="搜 索" CssClass="button" Height="24px" OnClick="Button1_Click" /> 
                             <asp:Button ID="Button4" runat="server" Text="显示全部" CssClass="button" Height="24px" Width="80px" OnClick="Button4_Click" />
@@ -87,7 +102,7 @@
                                 <a href="/pro/cdetail.aspx?id=<%# Eval("p_id") %>" target="_blank"><%# gum.publics.ShortTitle(Eval("p_title").ToString(), 22) %></a>
                             </td>
                             <td>
-                                <%# PelnolorBll.taskSortClassBll.getInfo(Eval("p_bigId").ToString(), "className") %> - <%# gum.gumPro.getTskSmlSortName(Eval("p_smlId").ToString()) %>
+                                <%# PelnolorBll.taskSortClassBll.getInfo(Eval("p_bigId").ToString(), "className") %> - <%# gum.ProjectFormatter.getTskSmlSortName(Eval("p_smlId").ToString()) %>
                             </td>
                             <td>
                                 ￥<font color="gray"><%# gum.gumUser.getMoney(Eval("p_yuanjia").ToString()) %></font> / <%# gum.gumUser.getMoney(Eval("p_money").ToString()) %>
@@ -100,7 +115,7 @@
                             </td>
                              
                             <td><a href="?id=<%# Eval("p_id") %>&action=shenghe"> <%# gum.publics.getState(Eval("p_online").ToString(), "online", Eval("p_why").ToString()) %> </a></td>
-                            <td><a href="?action=suggest&id=<%# Eval("p_id") %>"><%# gum.gumPro.getSgstPstion(Eval("p_suggest").ToString()) %></a></td>                             
+                            <td><a href="?action=suggest&id=<%# Eval("p_id") %>"><%# gum.ProjectFormatter.getSgstPstion(Eval("p_suggest").ToString()) %></a></td>                             
                             <td>
                                 
                                 <input id="select" name="select" type="checkbox" value="<%# Eval("p_id") %>" /></td>

@@ -12,7 +12,7 @@
     </style>
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" enctype="multipart/form-data">
         <div>
             <table width="100%">
                 <tr>
@@ -24,49 +24,49 @@
                 <asp:Panel ID="pnlModify" runat="server">
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbmodifyName" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrmodifyname" runat="server"></asp:Literal>
+                        标题：<asp:TextBox ID="tbmodifyName" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrmodifyname" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:FileUpload ID="fiupModify" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="ltrModifyfile" runat="server"></asp:Literal>
+                        图片1：<asp:FileUpload ID="fiupModify" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="ltrModifyfile" runat="server"></asp:Literal>
                         <asp:HiddenField ID="hfoldPic" runat="server" /> <asp:HiddenField ID="hfdid" runat="server" />
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:FileUpload ID="fiupModify2" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="Literal2" runat="server"></asp:Literal>
+                        图片2：<asp:FileUpload ID="fiupModify2" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="Literal2" runat="server"></asp:Literal>
                         <asp:HiddenField ID="hfoldPic2" runat="server" />
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbModifylink" runat="server" Width="450px" ToolTip="不修改请留空"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="Literal1" runat="server"></asp:Literal>
+                        链接1：<asp:TextBox ID="tbModifylink" runat="server" Width="450px" ToolTip="不修改请留空"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="Literal1" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbModifylink2" runat="server" Width="450px" ToolTip="不修改请留空"></asp:TextBox>
+                        链接2：<asp:TextBox ID="tbModifylink2" runat="server" Width="450px" ToolTip="不修改请留空"></asp:TextBox>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbModifyMyid" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrModifyMyid" runat="server"></asp:Literal>
+                        排序：<asp:TextBox ID="tbModifyMyid" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrModifyMyid" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbMny" runat="server" Width="150px"></asp:TextBox>
+                        广告费用：<asp:TextBox ID="tbMny" runat="server" Width="150px"></asp:TextBox>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbBeginTime" runat="server" Width="250px"></asp:TextBox>
+                        投放时间：<asp:TextBox ID="tbBeginTime" runat="server" Width="250px"></asp:TextBox>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbEndTime" runat="server" Width="250px"></asp:TextBox>
+                        结束时间：<asp:TextBox ID="tbEndTime" runat="server" Width="250px"></asp:TextBox>
                     </td>
                 </tr>
                 <tr>
@@ -85,27 +85,27 @@
                 <asp:Panel ID="pnladdBanner" runat="server">
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbBnrName" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrName" runat="server"></asp:Literal>
+                        标题：<asp:TextBox ID="tbBnrName" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrName" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:FileUpload ID="fileUpld" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="ltrPic" runat="server"></asp:Literal>
+                        图片：<asp:FileUpload ID="fileUpld" runat="server" Width="255px" /> &nbsp;&nbsp;<asp:Literal ID="ltrPic" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbLinks" runat="server" Width="150px"></asp:TextBox>
+                        链接：<asp:TextBox ID="tbLinks" runat="server" Width="150px"></asp:TextBox>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:TextBox ID="tbmyid" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrSize" runat="server"></asp:Literal>
+                        排序：<asp:TextBox ID="tbmyid" runat="server" Width="150px"></asp:TextBox> &nbsp;&nbsp;<asp:Literal ID="ltrSize" runat="server"></asp:Literal>
                     </td>
                 </tr>
                 <tr>
                     <td colspan="10" class="td1">
-                        <asp:DropDownList ID="ddlPage" runat="server"></asp:DropDownList>
+                        显示页面：<asp:DropDownList ID="ddlPage" runat="server"></asp:DropDownList>
                     </td>
                 </tr>
                 <tr>
@@ -121,6 +121,20 @@
                 </tr>
                 </asp:Panel>
                 <asp:Repeater ID="dlBanner" runat="server">
+                    <HeaderTemplate>
+                        <tr>
+                            <td class="td1">编号</td>
+                            <td class="td1">标题</td>
+                            <td class="td1">图片</td>
+                            <td class="td1">链接</td>
+                            <td class="td1">排序</td>
+                            <td class="td1">费用</td>
+                            <td class="td1">投放时间</td>
+                            <td class="td1">结束时间</td>
+                            <td class="td1">显示</td>
+                            <td class="td1">操作</td>
+                        </tr>
+                    </HeaderTemplate>
                     <ItemTemplate>
                         <tr>
                             <td class="td1">

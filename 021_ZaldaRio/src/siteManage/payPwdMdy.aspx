@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="PayPwdMdy.aspx.cs" Inherits="ZaldaRio.siteManage.payPwdMdy" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="payPwdMdy.aspx.cs" Inherits="ZaldaRio.siteManage.payPwdMdy" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -92,6 +92,9 @@
                     </td>
                 </tr>
                 <asp:Literal ID="ltrNonews" runat="server"></asp:Literal></table>
+                    </td>
+                </tr>
+            </table>
         </div>
     </form>
 </body>

@@ -27,6 +27,16 @@
                 </tr>
                 <asp:Repeater ID="dlNewsList" runat="server">
                     <HeaderTemplate>
+                        <tr>
+                            <td class="td2"><b>编号</b></td>
+                            <td class="td2"><b>会员</b></td>
+                            <td class="td2"><b>金额</b></td>
+                            <td class="td2"><b>状态</b></td>
+                            <td class="td2"><b>说明</b></td>
+                            <td class="td2"><b>处理人</b></td>
+                            <td class="td2"><b>申请时间</b></td>
+                            <td class="td2"><b>操作</b></td>
+                        </tr>
                     </HeaderTemplate>
                     <ItemTemplate>
                         <tr>

@@ -14,8 +14,16 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Literal ID="ltrMsg" runat="server"></asp:Literal>
+        <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
+                <tr>
+                    <th colspan="5" style="text-align: center">
+                        禁止IP管理 【<a href="?action=add">添加IP</a>】
+                        <asp:Literal ID="ltrMsg" runat="server"></asp:Literal>
+                    </th>
+                </tr>
+        </table>
         <asp:Panel ID="pnlAdd" runat="server">
+            <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
                 <tr>
                     <th colspan="5" style="text-align: center">
                         添加IP：<asp:TextBox ID="tbAdd" runat="server"></asp:TextBox> <span class="grey">例：192.168.1.55 </span>
@@ -23,7 +31,9 @@
                         <asp:Literal ID="ltrIP" runat="server"></asp:Literal>
                     </th>
                 </tr>
+            </table>
                     </asp:Panel>
+            <table width="100%" border="0" cellspacing="0" cellpadding="0" align="center">
                 <tr>
                     <td colspan="5" style="padding: 0; margin: 0">
                         <asp:Literal ID="ltrNodata" runat="server"></asp:Literal>
@@ -38,6 +48,7 @@
                         </asp:GridView>
                     </td>
                 </tr>
+            </table>
     </form>
 </body>
 </html>

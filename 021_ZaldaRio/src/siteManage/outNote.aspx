@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="outNote.aspx.cs" Inherits="ZaldaRio.siteManage.outNote" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml" >
+<head runat="server">
+    <title>无标题页</title>
+</head>
+<body>
+    <div id="siteNote">
+        <asp:Literal ID="ltrNotice" runat="server"></asp:Literal></div>
+</body>
+</html>
