@@ -259,70 +259,13 @@ namespace EvvoTo
             return hfm;
         }
         /// <summary>
-        /// 获取会员自己的新闻（用于会员修改）。Same fields and fallbacks as getInfo(int), but only
-        /// a row of that member is read; for an article of someone else a blank model (usid 0)
-        /// comes back.
+        /// 获取会员自己的新闻（用于会员修改）。As getInfo(int), but for an article of someone else
+        /// a blank model (usid 0) comes back.
         /// </summary>
         public BririRia.newsMdl getInfo(int id, int usid)
         {
-            BririRia.newsMdl hfm = new BririRia.newsMdl();
-            strCon = "select top 1 * from da_news where n_id=@id and n_usid=@usid";
-            List<SqlParameter> spl = new List<SqlParameter>();
-            spl.Add(new SqlParameter("@id", id));
-            spl.Add(new SqlParameter("@usid", usid));
-            ddr = con.dr(strCon, spl);
-            while (ddr.Read())
-            {
-                hfm.title = ddr["n_title"].ToString();
-                hfm.adder = ddr["n_adder"].ToString();
-                hfm.source = ddr["n_source"].ToString();
-                hfm.NewsInfo = ddr["n_NewsInfo"].ToString();
-                hfm.classid = int.Parse(ddr["n_classid"].ToString());
-                try
-                {
-                    hfm.suggest = bool.Parse(ddr["n_suggest"].ToString());
-                }
-                catch
-                {
-                    hfm.suggest = false;
-                }
-                hfm.pic = ddr["n_pic"].ToString();
-                try
-                {
-                    hfm.adDate = DateTime.Parse(ddr["n_date"].ToString());
-                }
-                catch
-                {
-                    hfm.adDate = DateTime.Now;
-                }
-                try
-                {
-                    hfm.ifRed = bool.Parse(ddr["n_red"].ToString());
-                }
-                catch
-                {
-                    hfm.ifRed = false;
-                }
-                try
-                {
-                    hfm.usid = int.Parse(ddr["n_usid"].ToString());
-                }
-                catch
-                {
-                    hfm.usid = 0;
-                }
-                try
-                {
-                    hfm.cityid = int.Parse(ddr["n_cityid"].ToString());
-                }
-                catch
-                {
-                    hfm.cityid = 1;
-                }
-            }
-            ddr.Close();
-            ddr.Dispose();
-            return hfm;
+            BririRia.newsMdl hfm = getInfo(id);
+            return hfm.usid == usid ? hfm : new BririRia.newsMdl();
         }
         /// <summary>
         /// 获取新闻内容（编号、标题、栏目名称、内容）。An unknown id gives an empty model.
