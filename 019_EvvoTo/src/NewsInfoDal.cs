@@ -272,21 +272,10 @@ namespace EvvoTo
         /// </summary>
         public BririRia.newsInfoMdl getNewsContent(int id)
         {
-            BririRia.newsInfoMdl niMdl = new BririRia.newsInfoMdl();
             strCon = "select top 1 n.n_id,n.n_title,n.n_NewsInfo,c.n_ClassName from da_news as n left join da_NewsClass as c on c.n_id=n.n_classid where n.n_id=@id";
             List<SqlParameter> spl = new List<SqlParameter>();
             spl.Add(new SqlParameter("@id", id));
-            ddr = con.dr(strCon, spl);
-            while (ddr.Read())
-            {
-                niMdl.Id = int.Parse(ddr["n_id"].ToString());
-                niMdl.FullTitle = ddr["n_title"].ToString();
-                niMdl.ClassName = ddr["n_ClassName"].ToString();
-                niMdl.info = ddr["n_NewsInfo"].ToString();
-            }
-            ddr.Close();
-            ddr.Dispose();
-            return niMdl;
+            return readContent(spl);
         }
         /// <summary>
         /// 获取某栏目最新的一条新闻。Only online, untrashed rows of the class and city, newest
@@ -294,11 +283,18 @@ namespace EvvoTo
         /// </summary>
         public BririRia.newsInfoMdl getLastNews(int classid, int cityid)
         {
-            BririRia.newsInfoMdl niMdl = new BririRia.newsInfoMdl();
             strCon = "select top 1 n.n_id,n.n_title,n.n_NewsInfo,c.n_ClassName from da_news as n left join da_NewsClass as c on c.n_id=n.n_classid where n.n_classid=@classid and n.n_cityid=@cityid and n.n_delete<>1 and n.n_online=1 order by n.n_date desc,n.n_id desc";
             List<SqlParameter> spl = new List<SqlParameter>();
             spl.Add(new SqlParameter("@classid", classid));
             spl.Add(new SqlParameter("@cityid", cityid));
+            return readContent(spl);
+        }
+        /// <summary>
+        /// Runs strCon and reads its first row (n_id, n_title, n_ClassName, n_NewsInfo) into a model.
+        /// </summary>
+        private BririRia.newsInfoMdl readContent(List<SqlParameter> spl)
+        {
+            BririRia.newsInfoMdl niMdl = new BririRia.newsInfoMdl();
             ddr = con.dr(strCon, spl);
             while (ddr.Read())
             {
