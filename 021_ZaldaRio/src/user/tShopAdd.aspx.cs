@@ -59,7 +59,7 @@ namespace ZaldaRio.user
             {
                 gum.CheckLogin.CheckUserLogin();
                 getInfo();
-                RadioButton13.Checked = true;
+                if (string.IsNullOrEmpty(hfdid.Value)) RadioButton13.Checked = true;
                 if (gum.gumUser.getCookie("usid") == "1")
                 {
                 }
