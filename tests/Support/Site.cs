@@ -141,6 +141,8 @@ namespace ZaldaRio.Tests
         readonly string baseUrl;
         public readonly CookieContainer Cookies = new CookieContainer();
         public string Html = "", Url = "";
+        /// <summary>When set, sent as the Referer header (pages that send the visitor back to where the form was).</summary>
+        public string Referer;
 
         public Browser(string baseUrl) { this.baseUrl = baseUrl; }
 
@@ -232,6 +234,7 @@ namespace ZaldaRio.Tests
                 req.AllowAutoRedirect = false;
                 req.CookieContainer = Cookies;
                 req.Timeout = 120000;
+                if (Referer != null) req.Referer = Referer;
                 if (body != null)
                 {
                     req.ContentType = contentType;

@@ -61,6 +61,16 @@
 				<li id="flcp">产品列表</li>
 			</ul>
 			<span>共帮您找到<b><asp:Literal ID="ltrYhjCount" runat="server"></asp:Literal></b>个</span>
+			<form id="searchForm" action="list.aspx" method="get">
+				<input type="text" name="skey" value="<%=HttpUtility.HtmlAttributeEncode(Request["skey"]) %>" />
+				<input type="submit" value="搜索" />
+			</form>
+			<dl id="paixu">
+				<dd><a href="?order=byRenqi&bigId=<%=HttpUtility.UrlEncode(Request["bigid"]) %>&smlId=<%=HttpUtility.UrlEncode(Request["smlId"]) %>&skey=<%=HttpUtility.UrlEncode(Request["skey"]) %>">人气</a></dd>
+				<dd><a href="?order=byBuy&bigId=<%=HttpUtility.UrlEncode(Request["bigid"]) %>&smlId=<%=HttpUtility.UrlEncode(Request["smlId"]) %>&skey=<%=HttpUtility.UrlEncode(Request["skey"]) %>">销量</a></dd>
+				<dd><a href="?order=byTime&bigId=<%=HttpUtility.UrlEncode(Request["bigid"]) %>&smlId=<%=HttpUtility.UrlEncode(Request["smlId"]) %>&skey=<%=HttpUtility.UrlEncode(Request["skey"]) %>">最新</a></dd>
+				<dd><a href="?order=byPrice&bigId=<%=HttpUtility.UrlEncode(Request["bigid"]) %>&smlId=<%=HttpUtility.UrlEncode(Request["smlId"]) %>&skey=<%=HttpUtility.UrlEncode(Request["skey"]) %>">价格</a></dd>
+			</dl>
 			<div>
 				<div>
 					<dl>

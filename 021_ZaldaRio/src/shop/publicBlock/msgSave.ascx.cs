@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace shop.publicBlock
 {
-    public partial class msgSave
+    public partial class msgSave : System.Web.UI.UserControl
     {
         protected System.Web.UI.HtmlControls.HtmlForm form1;
     }
