@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="../QuateTra/help/helpLft.ascx.cs" Inherits="QuateTra.help.helpLft" %>
+<%@ Control Language="C#" ClassName="helpLft" AutoEventWireup="true" CodeBehind="../QuateTra/help/helpLft.ascx.cs" Inherits="QuateTra.help.helpLft" %>
 
 <div id="leftBlock">
 		<div class="helpLftTitleBg">

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="newsLft.ascx.cs" Inherits="ZaldaRio.service.newsLft" %>
+<%@ Control Language="C#" ClassName="newsLft" AutoEventWireup="true" CodeBehind="newsLft.ascx.cs" Inherits="ZaldaRio.service.newsLft" %>
 
 <div id="leftBlock">
 		<div class="helpLftTitleBg">
