@@ -7,6 +7,7 @@
 
 <html xmlns="http://www.w3.org/1999/xhtml" >
 <head>
+    <meta http-equiv="Content-Type" content="text/html; charset=utf-8" />
 <title><%=strWebTitle %></title>
 <meta name="keywords" content="<%=strKeyWords %>" />
 <meta name="description" content="<%=strDiscription %>" />
