@@ -486,7 +486,7 @@ namespace EvvoTo
             }
             else
             {
-                strCon = "select n_id,n_title,n_adder,n_source,n_suggest,n_date,n_red,n_online,n_why from da_news where n_classid=@classid and n_delete<>1 and n_online=1 and (n_title like @strkey or n_NewsInfo like @strkey) and n_cityid=@cityid order by n_date desc, n_id desc";
+                strCon = "select n_id,n_title,n_adder,n_source,n_suggest,n_date,n_red,n_online,n_why,n_usid from da_news where n_classid=@classid and n_delete<>1 and n_online=1 and (n_title like @strkey or n_NewsInfo like @strkey) and n_cityid=@cityid order by n_date desc, n_id desc";
                 spl.Add(new SqlParameter("@classid", classid));
                 // The key is wrapped as %key%, so % or _ typed into it still act as LIKE
                 // wildcards.

@@ -356,6 +356,9 @@ namespace EvvoTo
                 case "canAddAdsPro":
                     this.strCon = "select top 1 m_canAddAdsPro from da_member where m_id=@id";
                     break;
+                case "email":
+                    this.strCon = "select top 1 m_email from da_member where m_id=@id";
+                    break;
             }
             parLst.Add(new SqlParameter("@id", id));
             // The reader is a field shared by the whole instance, so one instance must not run two
@@ -412,6 +415,9 @@ namespace EvvoTo
                         break;
                     case "canAddAdsPro":
                         str = this.ddr["m_canAddAdsPro"].ToString();
+                        break;
+                    case "email":
+                        str = this.ddr["m_email"].ToString();
                         break;
                 }
             }

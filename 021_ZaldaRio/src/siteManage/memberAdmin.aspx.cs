@@ -696,7 +696,7 @@ namespace ZaldaRio.siteManage
                                 strShopMsg = "<tr><td><br />暂时还没有留言<br /><br /></td></tr>";
                             }
 
-                            strLoginfo = SYRATOR.files.Read_File("/shop1/tempFree.html");
+                            strLoginfo = SYRATOR.files.Read_File(Server.MapPath("/shop1/tempFree.html"));
                             strLoginfo = strLoginfo.Replace("{#shopTitle}", HttpUtility.HtmlEncode(strWebtitle));
                             strLoginfo = strLoginfo.Replace("{#shopKeyWords}", HttpUtility.HtmlEncode(strKeyword));
                             strLoginfo = strLoginfo.Replace("{#shopDiscription}", HttpUtility.HtmlEncode(strDiscription));

@@ -104,6 +104,7 @@ namespace ZaldaRio.siteManage
                 if (YesOrNo)
                 {
                     mdMdl.blType =false;
+                    mdMdl.addTime = DateTime.Now;
                     mdMdl.maker =Cookie.GetCookie("MManager");
                     pwd = cc.toMD5(pwd);
                     mdBll.insert(mdMdl, pwd);

@@ -66,7 +66,7 @@
                                 <%# HttpUtility.HtmlEncode(gum.publics.ShortTitle(Eval("s_shopInfo").ToString(), 30)) %>
                             </td>
                             <td>
-                                <a href="?action=suggest&id=<%# Eval("s_id") %>"><%# Eval("s_type") %></a>
+                                <a href="?action=suggest&id=<%# Eval("s_id") %>"><%# gum.ProjectFormatter.getSgstPstion(Eval("s_type").ToString()) %></a>
                             </td>
                         </tr>
                     </ItemTemplate>
