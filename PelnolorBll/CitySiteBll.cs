@@ -17,10 +17,14 @@ namespace PelnolorBll
         public static DataTable citysiteOnlyshow = new DataTable();
 
         /// <summary>
-        /// 添加城市站
+        /// 添加城市站；城市名已存在时不添加，返回2
         /// </summary>
         public int insert(CitySiteMdl ctyStMdl)
         {
+            if (csDal.checkExist(ctyStMdl.CityName) > 0)
+            {
+                return 2;
+            }
             return csDal.insert(ctyStMdl);
         }
 

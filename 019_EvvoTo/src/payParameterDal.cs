@@ -32,7 +32,7 @@ namespace EvvoTo
             pl.Add(new SqlParameter("@myid", wmrMdl.myid));
             pl.Add(new SqlParameter("@working", wmrMdl.working));
             pl.Add(new SqlParameter("@img", wmrMdl.pic));
-            pl.Add(new SqlParameter("@pemail", wmrMdl.strEmail));
+            pl.Add(new SqlParameter("@pemail", wmrMdl.strEmail ?? ""));
             return con.updata(strCon, pl);
         }
 

@@ -173,6 +173,12 @@ namespace ZaldaRio.Tests
         /// <summary>Posts the current page back as multipart/form-data with one file.</summary>
         public string Upload(string button, string fileField, string fileName, byte[] content, params string[] nameValues)
         {
+            return Upload(button, new[] { Tuple.Create(fileField, fileName, content) }, nameValues);
+        }
+
+        /// <summary>Posts the current page back as multipart/form-data with several file fields (field, file name, content).</summary>
+        public string Upload(string button, Tuple<string, string, byte[]>[] files, params string[] nameValues)
+        {
             Dictionary<string, string> form = Hidden();
             foreach (KeyValuePair<string, string> kv in Pairs(nameValues)) form[kv.Key] = kv.Value;
             form[button] = "submit";
@@ -181,9 +187,13 @@ namespace ZaldaRio.Tests
             Action<string> write = s => { byte[] b = Encoding.UTF8.GetBytes(s); body.Write(b, 0, b.Length); };
             foreach (KeyValuePair<string, string> kv in form)
                 write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + kv.Key + "\"\r\n\r\n" + kv.Value + "\r\n");
-            write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
-            body.Write(content, 0, content.Length);
-            write("\r\n--" + boundary + "--\r\n");
+            foreach (Tuple<string, string, byte[]> file in files)
+            {
+                write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + file.Item1 + "\"; filename=\"" + file.Item2 + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+                body.Write(file.Item3, 0, file.Item3.Length);
+                write("\r\n");
+            }
+            write("--" + boundary + "--\r\n");
             return Send("POST", Url, body.ToArray(), "multipart/form-data; boundary=" + boundary);
         }
 

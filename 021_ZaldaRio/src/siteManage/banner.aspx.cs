@@ -71,7 +71,7 @@ namespace ZaldaRio.siteManage
                 {
                     if (ddlPage.SelectedValue != strPage)
                     {
-                        ddlPage.SelectedValue = null;//清除原有选定
+                        ddlPage.ClearSelection();//清除原有选定
                         ListItem liDefault = new ListItem();
                         liDefault.Text = strPage;
                         liDefault.Value = strPage;

@@ -76,7 +76,7 @@ namespace ZaldaRio.siteManage
             }
             else {
                 if (ddlPage.SelectedValue != strPage) { 
-                    ddlPage.SelectedValue = null;
+                    ddlPage.ClearSelection();
                     System.Web.UI.WebControls.ListItem l = new System.Web.UI.WebControls.ListItem();
                     l.Text = strPage;
                     l.Value = strPage;

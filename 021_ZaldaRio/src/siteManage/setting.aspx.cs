@@ -66,7 +66,7 @@ namespace ZaldaRio.siteManage
                 }
                 else
                 {
-                    ltrLogo.Text = "<img src=\"/" + cml.WebSiteLogo + "\" />";
+                    ltrLogo.Text = "<img src=\"" + cml.WebSiteLogo + "\" />";
                 }
                 hfoldPic.Value = cml.WebSiteLogo;
                 tbFax.Text = cml.fax;
