@@ -56,7 +56,9 @@ namespace ZaldaRio.Tests
                 if (installed) return;
                 Browser b = new Browser(BaseUrl);
                 Assert.Contains("setConfig.aspx", b.Get("/setup/index.html"));
-                Assert.Equal("1", b.Post("/setup/setConfig.aspx", "sServer", "127.0.0.1," + Db.Port, "sDatabase", "zaldario", "sUser", "sa", "sPwd", "sa").Trim());
+                // Saving web.config restarts the application, sometimes before setConfig's answer is sent: ask again.
+                for (int i = 0; i < 10 && b.Post("/setup/setConfig.aspx", "sServer", "127.0.0.1," + Db.Port, "sDatabase", "zaldario", "sUser", "sa", "sPwd", "sa").Trim() != "1"; i++) Thread.Sleep(500);
+                Assert.Equal("1", b.Html.Trim());
                 for (int i = 0; i < 100 && !b.Get("/setup/creatBase.aspx?action=sql").Contains("恭喜"); i++) Thread.Sleep(300);
                 Assert.Contains("恭喜", b.Html);
                 b.Get("/setup/siteInfoSet.aspx");
