@@ -28,35 +28,6 @@ namespace ZaldaRio.Tests
 
         static string Md5(string s) { return new CommonClass().toMD5(s); }
 
-        /// <summary>
-        /// A browser holding the cookies webMasterBll.login sets for an administrator account of this name. Some pages
-        /// open more to the accounts named lewgum or master (the system administrators).
-        /// </summary>
-        Browser Manager(string name)
-        {
-            site.Install();
-            Browser b = new Browser(site.BaseUrl);
-            b.SetCookie("MFlag", "true");
-            b.SetCookie("MManager", name);
-            b.SetCookie("MCity", "1");
-            return b;
-        }
-
-        /// <summary>A 24-bit BMP of the given size (the upload pages measure pictures with System.Drawing).</summary>
-        static byte[] Bmp(int width, int height)
-        {
-            int row = (width * 3 + 3) / 4 * 4, size = 54 + row * height;
-            byte[] b = new byte[size];
-            b[0] = (byte)'B'; b[1] = (byte)'M';
-            BitConverter.GetBytes(size).CopyTo(b, 2);
-            BitConverter.GetBytes(54).CopyTo(b, 10);
-            BitConverter.GetBytes(40).CopyTo(b, 14);
-            BitConverter.GetBytes(width).CopyTo(b, 18);
-            BitConverter.GetBytes(height).CopyTo(b, 22);
-            BitConverter.GetBytes((short)1).CopyTo(b, 26);
-            BitConverter.GetBytes((short)24).CopyTo(b, 28);
-            return b;
-        }
 
         static Tuple<string, string, byte[]> File(string field, string name, byte[] content) { return Tuple.Create(field, name, content); }
 
@@ -192,7 +163,7 @@ namespace ZaldaRio.Tests
             b.Get("/siteManage/setting.aspx");
             Assert.Contains("value=\"" + Site.SiteName + "\" name=\"tbWebName\"", b.Html);
             string icp = "湘ICP备" + new Random().Next(100000, 999999) + "号";
-            b.Upload("Button1", "fiupModify", "logo.bmp", Bmp(120, 40), Form(b, "tbICP", icp));
+            b.Upload("Button1", "fiupModify", "logo.bmp", Site.Bmp(120, 40), Form(b, "tbICP", icp));
             Assert.Contains("（恭喜，更新成功！）", b.Text);
             string logo = Value("select c_WebSiteLogo from da_Config where c_cityId=1");
             Assert.StartsWith("/upfile/logo/", logo);
@@ -228,7 +199,7 @@ namespace ZaldaRio.Tests
             Assert.Contains(Site.AdminUser, b.Text);
             Assert.DoesNotContain("citymgr1", b.Text);
 
-            Browser master = Manager("master");                                 // master sees and edits every account
+            Browser master = site.Admin("master");                                 // master sees and edits every account
             master.Get("/siteManage/siteManger.aspx");
             ClickRow(master, "citymgr1", "编辑");
             string prefix = RowLink(master, "更新", "更新")[0].Replace("$LinkButton1", "");
@@ -243,7 +214,7 @@ namespace ZaldaRio.Tests
             Assert.Contains("（恭喜，修改成功！）", master.Text);
             Assert.Equal(Md5("pay1"), Value("select w_payPwd from da_WebMaster where w_id=@p0", id));
 
-            Browser own = Manager("citymgr1");
+            Browser own = site.Admin("citymgr1");
             own.Get("/siteManage/payPwdMdy.aspx?id=" + id + "&manager=citymgr1");
             own.Submit("Button1", "tbOldPwd", "wrong", "tbNewPwd", "pay2", "tbNewPwd2", "pay2");
             Assert.Contains("（抱歉，修改失败！）", own.Text);
@@ -317,7 +288,7 @@ namespace ZaldaRio.Tests
         [Fact]
         public void PayInterfacesAreAddedByTheSystemAdministratorAndShownToMembersWhileSwitchedOn()
         {
-            Browser sys = Manager("lewgum");
+            Browser sys = site.Admin("lewgum");
             sys.Get("/siteManage/payParameter.aspx?action=add");
             sys.Submit("Button1", "payName", "测试财付通", "tbpayId", "1900", "pwd", "k1", "pwd2", "k2", "tbLogo", "/img/t.gif", "tbMyid", "3");
             Assert.Contains("两次密钥输入不一致！", sys.Text);
@@ -421,13 +392,13 @@ namespace ZaldaRio.Tests
         {
             Browser b = site.Admin();
             b.Get("/siteManage/tskClass.aspx?action=addBig");
-            b.Upload("Button1", "flClassPic", "wide.bmp", Bmp(100, 20), Form(b, "tbBigNameAdd", "图标大类", "tbBigMyidAd", "5"));
+            b.Upload("Button1", "flClassPic", "wide.bmp", Site.Bmp(100, 20), Form(b, "tbBigNameAdd", "图标大类", "tbBigMyidAd", "5"));
             Assert.Contains("alert('系统提示：请处理好图片再上传！')", b.Html);
             b.Get("/siteManage/tskClass.aspx?action=addBig");
             b.Upload("Button1", "flClassPic", "", NoFile, Form(b, "tbBigNameAdd", ""));
             Assert.Contains("大类名不能为空！", b.Text);
             Assert.Equal("0", Value("select count(*) from da_taskSortClass where t_className='图标大类'"));
-            b.Upload("Button1", "flClassPic", "big.bmp", Bmp(40, 40), Form(b, "tbBigNameAdd", "图标大类", "tbBigMyidAd", "5", "tjBig", "rbYes"));
+            b.Upload("Button1", "flClassPic", "big.bmp", Site.Bmp(40, 40), Form(b, "tbBigNameAdd", "图标大类", "tbBigMyidAd", "5", "tjBig", "rbYes"));
             Assert.Contains("恭喜，添加成功！", b.Text);
             string big = Value("select max(t_id) from da_taskSortClass where t_className='图标大类'");
             string bigLogo = Value("select t_logo from da_taskSortClass where t_id=@p0", big);
@@ -436,7 +407,7 @@ namespace ZaldaRio.Tests
             Assert.Contains("<img src=\"" + bigLogo + "\"", b.Html);
 
             b.Get("/siteManage/tskClass.aspx?action=add");
-            b.Upload("Button2", "flSmlPic", "small.bmp", Bmp(30, 30), Form(b, "ddlBigClass", big, "tbName", "图标小类", "ddlColor", "green", "tjSml", "rbSuggest", "tjSml2", "rbSuggest2"));
+            b.Upload("Button2", "flSmlPic", "small.bmp", Site.Bmp(30, 30), Form(b, "ddlBigClass", big, "tbName", "图标小类", "ddlColor", "green", "tjSml", "rbSuggest", "tjSml2", "rbSuggest2"));
             Assert.Contains("恭喜，添加成功！", b.Text);
             Assert.Contains("<a class=\"green\">图标小类</a>", b.Html);
             string small = Value("select max(t_id) from da_taskSort where t_name='图标小类' and t_show=1");
@@ -473,14 +444,14 @@ namespace ZaldaRio.Tests
             b.Get("/siteManage/banner.aspx?strPage=" + Uri.EscapeDataString("女装") + "&action=add");   // the list of another page
             Assert.Contains("<option selected=\"selected\" value=\"女装\">女装</option>", b.Html);
             b.Get("/siteManage/banner.aspx?strPage=" + Uri.EscapeDataString("首页") + "&action=add");
-            b.Upload("Button1", "fileUpld", "narrow.bmp", Bmp(40, 40), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "1"));
+            b.Upload("Button1", "fileUpld", "narrow.bmp", Site.Bmp(40, 40), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "1"));
             Assert.Contains("alert('系统提示：图片宽度不能超过1000像素，请修改！')", b.Html);
             b.Get("/siteManage/banner.aspx?action=add");
-            b.Upload("Button1", "fileUpld", "wide.bmp", Bmp(300, 100), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "一"));
+            b.Upload("Button1", "fileUpld", "wide.bmp", Site.Bmp(300, 100), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "一"));
             Assert.Contains("alert('您好，排序必须为数字！')", b.Html);
             Assert.Equal("0", Value("select count(*) from da_banner where b_title='首页横幅甲'"));
             b.Get("/siteManage/banner.aspx?action=add");
-            b.Upload("Button1", "fileUpld", "wide.bmp", Bmp(300, 100), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "1"));
+            b.Upload("Button1", "fileUpld", "wide.bmp", Site.Bmp(300, 100), Form(b, "tbBnrName", "首页横幅甲", "tbLinks", "/pro/list.aspx?bn=1", "tbmyid", "1"));
             Assert.Contains("alert('恭喜，添加成功！')", b.Html);
             string id = Value("select max(b_id) from da_banner where b_title='首页横幅甲'");
             string pic = Value("select b_pic from da_banner where b_id=@p0", id);
@@ -496,7 +467,7 @@ namespace ZaldaRio.Tests
             b.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "", NoFile) }, Form(b, "tbEndTime", "下个月"));
             Assert.Contains("alert('系统提示：投放时间或结束时间不正确！')", b.Html);
             b.Get("/siteManage/banner.aspx?action=modify&id=" + id);
-            b.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "second.bmp", Bmp(300, 100)) },
+            b.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "second.bmp", Site.Bmp(300, 100)) },
                 Form(b, "tbmodifyName", "首页横幅乙", "tbModifylink2", "/about/", "tbMny", "120", "tbBeginTime", "2026-01-01", "tbEndTime", "2099-12-31"));
             Assert.Contains("恭喜，修改成功！", b.Text);
             Assert.Contains(id + " 首页横幅乙 图1 --- 图2 查看 --- 查看 1 ￥120.00", b.Text);
@@ -511,12 +482,12 @@ namespace ZaldaRio.Tests
         [Fact]
         public void AdsAreAddedByTheSystemAdministratorAndTheirSlotShowsOnTheHomePage()
         {
-            Browser sys = Manager("lewgum");
+            Browser sys = site.Admin("lewgum");
             sys.Get("/siteManage/ads.aspx?action=add");
             sys.Upload("Button1", "fileUpld", "", NoFile, Form(sys, "tbBnrName", "顶部通栏甲", "tbSize", "1017*90", "tblinks", "/pro/"));
             Assert.Contains("alert('广告标题，和广告图片不能为空！')", sys.Html);
             sys.Get("/siteManage/ads.aspx?action=add");
-            sys.Upload("Button1", "fileUpld", "ad.bmp", Bmp(200, 20), Form(sys, "tbBnrName", "顶部通栏甲", "tbSize", "1017*90", "tblinks", "/pro/"));
+            sys.Upload("Button1", "fileUpld", "ad.bmp", Site.Bmp(200, 20), Form(sys, "tbBnrName", "顶部通栏甲", "tbSize", "1017*90", "tblinks", "/pro/"));
             Assert.Contains("alert('恭喜，添加成功！')", sys.Html);
             string pic = Value("select a_pic from da_ads where a_title='顶部通栏甲'");
             Assert.True(System.IO.File.Exists(Path.Combine(site.Root, pic.TrimStart('/'))));
@@ -533,7 +504,7 @@ namespace ZaldaRio.Tests
             admin.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "", NoFile) }, Form(admin, "tbEndTime", "明年"));
             Assert.Contains("alert('抱歉，到期时间有误')", admin.Html);
             admin.Get("/siteManage/ads.aspx?action=modify&id=" + first);
-            admin.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "bought.bmp", Bmp(200, 20)) },
+            admin.Upload("Button2", new[] { File("fiupModify", "", NoFile), File("fiupModify2", "bought.bmp", Site.Bmp(200, 20)) },
                 Form(admin, "tbmodifyName", "顶部通栏乙", "tbModifylinks2", "http://buyer.example/", "tbMny", "300", "tbBeginTime", "2026-01-01", "tbEndTime", "2099-12-31"));
             Assert.Contains("恭喜，修改成功！", admin.Text);
             string pic2 = Value("select a_pic2 from da_ads where a_id=@p0", first);
@@ -626,7 +597,7 @@ namespace ZaldaRio.Tests
             Browser admin = site.Admin();
             admin.Get("/siteManage/notice.aspx");
             Assert.Contains("alert('非法访问！')", admin.Html);
-            Browser sys = Manager("lewgum");
+            Browser sys = site.Admin("lewgum");
             sys.Get("/siteManage/notice.aspx");
             sys.Submit("Button1", "tbNote", "<b>维护通知：今晚十点</b>", "scroll", "rbYes");
             Assert.Contains("（恭喜，更新成功！）", sys.Text);
@@ -647,7 +618,7 @@ namespace ZaldaRio.Tests
             Browser admin = site.Admin();
             admin.Get("/siteManage/sCity.aspx");                                // only the system administrator manages cities
             Assert.DoesNotContain("/siteManage/sCity.aspx", admin.Url);
-            Browser sys = Manager("lewgum");
+            Browser sys = site.Admin("lewgum");
             sys.Get("/siteManage/sCity.aspx?action=add");
             sys.Submit("Button1", "tbCity", "", "tbMyid", "2", "tbLink", "", "ifuse", "rbUse");
             Assert.Contains("城市名不能为空！", sys.Text);

@@ -27,22 +27,6 @@ namespace ZaldaRio.Tests
             return m;
         }
 
-        /// <summary>A 24-bit BMP of the given size: System.Drawing reads it, so the pages can measure it.</summary>
-        static byte[] Bmp(int width, int height)
-        {
-            int row = (width * 3 + 3) / 4 * 4, size = 54 + row * height;
-            byte[] b = new byte[size];
-            b[0] = (byte)'B'; b[1] = (byte)'M';
-            BitConverter.GetBytes(size).CopyTo(b, 2);
-            BitConverter.GetBytes(54).CopyTo(b, 10);
-            BitConverter.GetBytes(40).CopyTo(b, 14);
-            BitConverter.GetBytes(width).CopyTo(b, 18);
-            BitConverter.GetBytes(height).CopyTo(b, 22);
-            BitConverter.GetBytes((short)1).CopyTo(b, 26);
-            BitConverter.GetBytes((short)24).CopyTo(b, 28);
-            BitConverter.GetBytes(row * height).CopyTo(b, 34);
-            return b;
-        }
 
         static readonly byte[] NoFile = new byte[0];
 
@@ -63,7 +47,7 @@ namespace ZaldaRio.Tests
             memberMdl m = Merchant("sinfo1");
             Browser b = site.Member(m);
             b.Get("/user/sInfo.aspx");
-            b.Upload("btnOk", "fiupModify", "logo.bmp", Bmp(156, 90), "tbShopName", "张三的数码小店铺", "tbKeyWords", "数码,相机",
+            b.Upload("btnOk", "fiupModify", "logo.bmp", Site.Bmp(156, 90), "tbShopName", "张三的数码小店铺", "tbKeyWords", "数码,相机",
                 "tbDiscription", "本店专营各类数码产品，品质保证", "tbWecomeTxt", "欢迎光临", "tbCmyName", "张三数码有限公司", "tbShrtCmyName", "张三数码", "source", "<p>本店介绍</p>");
             Assert.Contains("恭喜，修改成功！", b.Html);
             string logo = Value("select m_shopBner from da_member where m_id=@p0", m.id);
@@ -134,7 +118,7 @@ namespace ZaldaRio.Tests
             memberMdl m = Merchant("sads1");
             Browser b = site.Member(m);
             b.Get("/user/sAds.aspx?action=add");
-            b.Upload("btnOk", "fiupModify", "slide.bmp", Bmp(560, 300), "tbAdsName", "春季促销", "tbAdsLink", "http://example.com/a");
+            b.Upload("btnOk", "fiupModify", "slide.bmp", Site.Bmp(560, 300), "tbAdsName", "春季促销", "tbAdsLink", "http://example.com/a");
             Assert.Contains("恭喜，操作成功！", b.Html);
             string id = Value("select s_id from da_shopads where s_userid=@p0", m.id);
             string pic = Value("select s_pic from da_shopads where s_id=@p0", id);
@@ -245,7 +229,7 @@ namespace ZaldaRio.Tests
             Browser b = site.Member(m);
             b.Get("/user/adsProAdd.aspx");
             Assert.Contains("发布大类", b.Html);
-            b.Upload("btnOk", "fiupModify", "pro.bmp", Bmp(300, 300), "tbTitle", "佳能数码相机", "tbShortTitle", "http://item.example.com/1",
+            b.Upload("btnOk", "fiupModify", "pro.bmp", Site.Bmp(300, 300), "tbTitle", "佳能数码相机", "tbShortTitle", "http://item.example.com/1",
                 "bigSort", big, "smallSort", small, "tbYhjia", "1999", "tbYuanjia", "2599", "tbKucun", "10", "tbSells", "3", "source", ProductInfo);
             Assert.Contains("恭喜，发布成功！", b.Html);
             Assert.Equal("佳能数码相机|" + big + "|" + small + "|1999|0|2", Value("select p_title||'|'||p_bigId||'|'||p_smlId||'|'||cast(p_money as int)||'|'||p_online||'|'||p_type from da_pro where p_userId=@p0", m.id));
@@ -263,7 +247,7 @@ namespace ZaldaRio.Tests
             b.Upload("btnOk", "fiupModify", "", NoFile, Concat(fields, "source", ProductInfo, "smallSort", ""));
             Assert.Contains("请选择产品分类", b.Html);
             b.Get("/user/adsProAdd.aspx");
-            b.Upload("btnOk", "fiupModify", "wide.bmp", Bmp(700, 100), Concat(fields, "source", ProductInfo));
+            b.Upload("btnOk", "fiupModify", "wide.bmp", Site.Bmp(700, 100), Concat(fields, "source", ProductInfo));
             Assert.Contains("首页图尺寸范围：100-600", b.Html);
             Assert.Equal("1", Value("select count(*) from da_pro where p_userId=@p0", m.id));
         }
@@ -364,7 +348,7 @@ namespace ZaldaRio.Tests
             b.Get("/user/AdsModify.aspx?id=" + id);
             Assert.Contains("960x60", b.Html);
             Assert.Contains("30.00", b.Html);
-            b.Upload("submit1", "FileUpload1", "banner.bmp", Bmp(960, 60), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
+            b.Upload("submit1", "FileUpload1", "banner.bmp", Site.Bmp(960, 60), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
             Assert.Contains("修改成功，感谢您的支持！", b.Html);
             string pic2 = Value("select a_pic2 from da_ads where a_id=@p0", id);
             Assert.StartsWith("/upfile/ads/", pic2);
@@ -372,10 +356,10 @@ namespace ZaldaRio.Tests
             Assert.Equal("我的标王|http://my.example/|/upfile/ads/site.png|http://site.example/", Value("select a_title||'|'||a_link2||'|'||a_pic||'|'||a_link from da_ads where a_id=@p0", id));
 
             b.Get("/user/AdsModify.aspx?id=" + id);
-            b.Upload("submit1", "FileUpload1", "banner.gif", Bmp(960, 60), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
+            b.Upload("submit1", "FileUpload1", "banner.gif", Site.Bmp(960, 60), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
             Assert.Contains("图片已损坏", b.Html);
             b.Get("/user/AdsModify.aspx?id=" + id);
-            b.Upload("submit1", "FileUpload1", "small.bmp", Bmp(50, 50), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
+            b.Upload("submit1", "FileUpload1", "small.bmp", Site.Bmp(50, 50), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
             Assert.Contains("请按广告尺寸投放广告", b.Html);
             Assert.Equal(pic2, Value("select a_pic2 from da_ads where a_id=@p0", id));
 
@@ -431,7 +415,7 @@ namespace ZaldaRio.Tests
             Browser b = site.Member(first);
             b.Get("/user/tShopAdd.aspx");
             Assert.Matches("id=\"RadioButton13\"[^>]*checked", b.Html);
-            b.Upload("btnOk", "fiupModify", "icon.bmp", Bmp(67, 48), "tbTitle", "皇冠数码旗舰店", "tbShortTitle", "http://shop.example.com/1", "dengji", "RadioButton6", "source", "一家好店");
+            b.Upload("btnOk", "fiupModify", "icon.bmp", Site.Bmp(67, 48), "tbTitle", "皇冠数码旗舰店", "tbShortTitle", "http://shop.example.com/1", "dengji", "RadioButton6", "source", "一家好店");
             Assert.Contains("恭喜，操作成功！", b.Html);
             string id = Value("select max(s_id) from da_taoShop where s_usid=1");
             Assert.Equal("皇冠数码旗舰店|zuan1|http://shop.example.com/1", Value("select s_shopName||'|'||s_shopDenji||'|'||s_shopLink from da_taoShop where s_id=@p0", id));
@@ -449,7 +433,7 @@ namespace ZaldaRio.Tests
             Assert.Equal("皇冠数码旗舰店二|zuan1|" + icon, Value("select s_shopName||'|'||s_shopDenji||'|'||s_shopImg from da_taoShop where s_id=@p0", id));
 
             b.Get("/user/tShopAdd.aspx");
-            b.Upload("btnOk", "fiupModify", "wide.bmp", Bmp(200, 48), "tbTitle", "x", "tbShortTitle", "y", "dengji", "RadioButton1");
+            b.Upload("btnOk", "fiupModify", "wide.bmp", Site.Bmp(200, 48), "tbTitle", "x", "tbShortTitle", "y", "dengji", "RadioButton1");
             Assert.Contains("图尺寸范围", b.Html);
 
             Browser other = site.Member(site.NewMember("tshop2"));

@@ -18,21 +18,6 @@ namespace ZaldaRio.Tests
 
         string Value(string sql, params object[] values) { return Convert.ToString(site.Db.Scalar(sql, values)); }
 
-        /// <summary>A 24-bit BMP of the given size, for the photo upload (the page measures it with System.Drawing).</summary>
-        static byte[] Bmp(int width, int height)
-        {
-            int row = (width * 3 + 3) / 4 * 4, size = 54 + row * height;
-            byte[] b = new byte[size];
-            b[0] = (byte)'B'; b[1] = (byte)'M';
-            BitConverter.GetBytes(size).CopyTo(b, 2);
-            BitConverter.GetBytes(54).CopyTo(b, 10);
-            BitConverter.GetBytes(40).CopyTo(b, 14);
-            BitConverter.GetBytes(width).CopyTo(b, 18);
-            BitConverter.GetBytes(height).CopyTo(b, 22);
-            BitConverter.GetBytes((short)1).CopyTo(b, 26);
-            BitConverter.GetBytes((short)24).CopyTo(b, 28);
-            return b;
-        }
 
         int ProductOf(memberMdl m, string title, string online, string link)
         {
@@ -103,7 +88,7 @@ namespace ZaldaRio.Tests
             Browser b = site.Member(m);
             b.Get("/user/uInfo.aspx");
             Assert.Contains("value=\"prof1@example.com\"", b.Html);
-            b.Upload("btnOk", "fiupModify", "me.bmp", Bmp(170, 120), "sex", "rbWoman", "tbRealName", "王小丽", "tbBornDate", "1985-03-04",
+            b.Upload("btnOk", "fiupModify", "me.bmp", Site.Bmp(170, 120), "sex", "rbWoman", "tbRealName", "王小丽", "tbBornDate", "1985-03-04",
                 "SelProvince", "430000", "SelCity", "430100", "SelArea", "430102", "tbTel", "0731-8888888", "tbCelPhone", "13800000000",
                 "tbQQ", "12345", "tbMsn", "http://prof.example", "tbAddress", "五一路1号");
             Assert.Contains("恭喜，修改成功！", b.Html);
@@ -123,7 +108,7 @@ namespace ZaldaRio.Tests
             memberMdl m = site.NewMember("prof2");
             Browser b = site.Member(m);
             b.Get("/user/uInfo.aspx");
-            b.Upload("btnOk", "fiupModify", "wide.bmp", Bmp(300, 120), "sex", "rbMan", "tbRealName", "李四", "tbBornDate", "1990-01-02", "tbQQ", "777");
+            b.Upload("btnOk", "fiupModify", "wide.bmp", Site.Bmp(300, 120), "sex", "rbMan", "tbRealName", "李四", "tbBornDate", "1990-01-02", "tbQQ", "777");
             Assert.Contains("系统提示：图片尺寸为：170×120 像素，请修改！", b.Html);
             Assert.Equal("|777", Value("select m_photo||'|'||m_QQ from da_member where m_id=@p0", m.id));   // the rest is saved, the photo is not
 

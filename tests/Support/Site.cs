@@ -69,15 +69,16 @@ namespace ZaldaRio.Tests
         }
 
         /// <summary>
-        /// A browser holding the cookies that the administrator login (webMasterBll.login) sets. The login page itself
+        /// A browser holding the cookies that the administrator login (webMasterBll.login) sets for that account (some
+        /// pages open more to the accounts named lewgum or master, the system administrators). The login page itself
         /// asks for the captcha image's text, which a test can't read; its other paths have tests of their own.
         /// </summary>
-        public Browser Admin()
+        public Browser Admin(string name = AdminUser)
         {
             Install();
             Browser b = new Browser(BaseUrl);
             b.SetCookie("MFlag", "true");
-            b.SetCookie("MManager", AdminUser);
+            b.SetCookie("MManager", name);
             b.SetCookie("MCity", "1");
             return b;
         }
@@ -103,6 +104,23 @@ namespace ZaldaRio.Tests
             new EvvoTo.memberDal().insert(m);
             m.id = new EvvoTo.memberDal().getInfo(name).id;
             return m;
+        }
+
+        /// <summary>A 24-bit BMP of the given size: the upload pages measure pictures with System.Drawing.</summary>
+        public static byte[] Bmp(int width, int height)
+        {
+            int row = (width * 3 + 3) / 4 * 4, size = 54 + row * height;
+            byte[] b = new byte[size];
+            b[0] = (byte)'B'; b[1] = (byte)'M';
+            BitConverter.GetBytes(size).CopyTo(b, 2);
+            BitConverter.GetBytes(54).CopyTo(b, 10);
+            BitConverter.GetBytes(40).CopyTo(b, 14);
+            BitConverter.GetBytes(width).CopyTo(b, 18);
+            BitConverter.GetBytes(height).CopyTo(b, 22);
+            BitConverter.GetBytes((short)1).CopyTo(b, 26);
+            BitConverter.GetBytes((short)24).CopyTo(b, 28);
+            BitConverter.GetBytes(row * height).CopyTo(b, 34);
+            return b;
         }
 
         /// <summary>The mails the SMTP stand-in received, oldest first.</summary>
