@@ -173,11 +173,11 @@ namespace PelnolorBll
         }
 
         /// <summary>
-        /// 好友店铺列表，strIds为以逗号隔开的会员编号，最多intNum个
+        /// 会员排行（strType为new、hits、jifeng等）；其它strType为以逗号隔开的会员编号，取其中的好友店铺，最多intNum个
         /// </summary>
-        public DataTable getList(string strIds, int intNum)
+        public DataTable getList(string strType, int intNum)
         {
-            return mbDal.getFriendsList(strIds, intNum);
+            return mbDal.getList(strType, intNum);
         }
 
         /// <summary>

@@ -317,6 +317,9 @@ namespace ZaldaRio.Tests
             Assert.Equal("," + p, site.Db.Scalar("select m_proShouCang from da_member where m_id=@p0", m.id));
             Assert.Equal("," + p, site.Db.Scalar("select m_tskShouCang from da_member where m_id=@p0", m.id));
 
+            b.Get("/shop1/default.aspx?id=" + m.id);                                   // friends' shops show only once they are merchants
+            Assert.DoesNotContain("<a href=\"/" + s + "/\">" + company + "</a>", b.Html);
+            site.Db.Scalar("update da_member set m_shangjia=1 where m_id=@p0", seller.id);
             b.Get("/shop1/default.aspx?id=" + m.id);                                   // the friend's shop on the member's shop front
             Assert.Contains("<a href=\"/" + s + "/\">" + company + "</a>", b.Html);
 

@@ -1254,17 +1254,6 @@ namespace EvvoTo
             return this.dds.Tables["mmlist"];
         }
         /// <summary>
-        /// 获取好友店铺列表。strIds is the comma-separated member ids (m_friends); at most intNum
-        /// of them come back, newest id first.
-        /// </summary>
-        public DataTable getFriendsList(string strIds, int intNum)
-        {
-            List<SqlParameter> parLst = new List<SqlParameter>();
-            this.strCon = string.Format("select top " + intNum + " m_id,m_userName,m_cmyName,m_cmyShortName from da_member where m_id in ({0}) order by m_id desc", this.inIdList(strIds, parLst));
-            this.dds = this.con.ds(this.strCon, parLst, "mmlist");
-            return this.dds.Tables["mmlist"];
-        }
-        /// <summary>
         /// Searches members who have opened a talent pool and are not locked. strType "all"
         /// includes non-merchants. Each non-empty criterion adds one AND filter.
         /// </summary>
