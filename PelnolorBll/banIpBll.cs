@@ -36,6 +36,14 @@ namespace PelnolorBll
         }
 
         /// <summary>
+        /// 查看禁止访问的ip
+        /// </summary>
+        public int checkIp(string ip)
+        {
+            return biDal.checkIp(ip);
+        }
+
+        /// <summary>
         /// 获取ip列表
         /// </summary>
         public DataTable getList()

@@ -340,6 +340,13 @@ namespace ZaldaRio.Tests
             Assert.Contains("title=\"VIP会员\"", member.Html);
 
             b.Get("/siteManage/setVipStar.aspx?id=" + poor.id + "&user=vippoor1");
+            b.Submit("Button1", "vipStar", "rbStar", "koukuan", "rbYes", "ddlTime", "1", "tbNote", "", "tbPwd", "wrong");
+            Assert.Contains("操作权密码不正确！", b.Html);
+            Assert.DoesNotContain("恭喜，操作成功！", b.Html);
+            Assert.Equal("12.5", Value("select m_money from da_member where m_id=@p0", poor.id));
+            Assert.Equal("False", Value("select m_ifStar from da_member where m_id=@p0", poor.id));
+
+            b.Get("/siteManage/setVipStar.aspx?id=" + poor.id + "&user=vippoor1");
             b.Submit("Button1", "vipStar", "rbStar", "koukuan", "rbYes", "ddlTime", "12", "tbNote", "", "tbPwd", Site.AdminPwd);
             Assert.Contains("抱歉，该会员帐户余额不足，操作失败！", b.Html);
             Assert.Equal("False", Value("select m_ifStar from da_member where m_id=@p0", poor.id));

@@ -222,6 +222,30 @@ namespace ZaldaRio.Tests
             Assert.Contains("错误提示：验证码不正确。", b.Html);
             Assert.Equal(0, Convert.ToInt32(site.Db.Scalar("select count(*) from da_member where m_userName=@p0", "newbuyer1")));
 
+            // with the code read off the picture: the administration's banned addresses and forbidden names are refused
+            Browser admin = site.Admin();
+            admin.Get("/siteManage/forbidRegWords.aspx");
+            admin.Submit("Button1", "tbForbitWords", "admin|管理员\r\n坏人");
+            admin.Get("/siteManage/banIp.aspx?action=add");
+            admin.Submit("Button1", "tbAdd", "127.0.0.1");
+            string code = b.Captcha();
+            try
+            {
+                b.Get("/register/");
+                b.Submit(null, form.Concat(new[] { "tbCode", code }).ToArray());
+                Assert.Contains("错误提示：您的IP已被禁止注册。", b.Html);
+            }
+            finally { site.Db.Scalar("delete from da_banIp where i_ip='127.0.0.1'"); }
+            foreach (string name in new[] { "坏人abc", "admin007" })
+            {
+                b.Submit(null, form.Concat(new[] { "tbCode", code, "tbUser", name }).ToArray());
+                Assert.Contains("错误提示：用户名含有禁止注册的字词，请修改。", b.Html);
+            }
+            Assert.Equal(0, Convert.ToInt32(site.Db.Scalar("select count(*) from da_member where m_userName in ('newbuyer1','坏人abc','admin007')")));
+            b.Submit(null, form.Concat(new[] { "tbCode", code }).ToArray());
+            Assert.Contains("恭喜您，注册成功！", b.Html);
+            Assert.Equal(1, Convert.ToInt32(site.Db.Scalar("select count(*) from da_member where m_userName=@p0", "newbuyer1")));
+
             site.NewMember("takenname1");
             Assert.Equal("1", b.Get("/register/checkuser.aspx?user=takenname1").Trim());
             Assert.Equal("1", b.Get("/register/checkuser.aspx?user=TAKENNAME1").Trim());

@@ -175,6 +175,7 @@ namespace ZaldaRio.Tests
             string title = Unique("羊毛大衣"), other = Unique("同店围巾");
             int id = Product(title, cls[0], cls[1], seller.id, 88, 120, 5);
             Product(other, cls[0], cls[1], seller.id, 30, 40, 0);
+            site.Db.Scalar("update da_member set m_shopTitle=@p0 where m_id=@p1", company + "旗舰店", seller.id);
 
             Browser b = site.Member(buyer);
             b.Get("/pro/cdetail.aspx?id=" + id);
@@ -184,7 +185,7 @@ namespace ZaldaRio.Tests
             Assert.Contains("节省了：<span class=\"normalClor\">￥32</span>", b.Html);
             Assert.Contains(big + "</a>/<a href=\"#\">" + small + "</a>", b.Html);
             Assert.Contains("<p>" + title + "的详细介绍</p>", b.Html);
-            Assert.Contains(">" + company + "</a>", b.Html);                     // the seller's shop
+            Assert.Contains("<a href=\"/" + seller.id + "/\" title=\"" + company + "旗舰店\" target=\"_blank\">" + company + "</a>", b.Html);   // the seller's shop
             Assert.Contains(other, b.Html);                                       // the seller's other products
             Assert.Contains("addItems.aspx?action=proAddSc&shpId=" + id, b.Html);
 

@@ -350,6 +350,7 @@ namespace ZaldaRio.Tests
             Assert.Contains("30.00", b.Html);
             b.Upload("submit1", "FileUpload1", "banner.bmp", Site.Bmp(960, 60), "tbAdsName", "我的标王", "tbLinks", "http://my.example/");
             Assert.Contains("修改成功，感谢您的支持！", b.Html);
+            Assert.Contains("location.href='AdsModify.aspx?id=" + id + "'", b.Html);   // back to the ad it saved
             string pic2 = Value("select a_pic2 from da_ads where a_id=@p0", id);
             Assert.StartsWith("/upfile/ads/", pic2);
             Assert.True(File.Exists(Path.Combine(site.Root, pic2.TrimStart('/'))));

@@ -233,9 +233,11 @@ namespace ZaldaRio.Tests
         public void FavouriteProductsShopsAndFriendsAreListedAndRemoved()
         {
             memberMdl m = site.NewMember("fav1"), shop = site.NewMember("fav2"), friend = site.NewMember("fav3");
-            int p1 = ProductOf(shop, "收藏的皮鞋", "1", ""), p2 = ProductOf(shop, "收藏的帽子", "1", "");
+            int p1 = ProductOf(shop, "收藏的皮鞋", "1", ""), p2 = p1 * 1000 + 7, f = shop.id * 1000 + 7;   // ids that begin with the other's digits
+            site.Db.Scalar("update da_pro set p_id=@p0 where p_id=@p1", p2, ProductOf(shop, "收藏的帽子", "1", ""));
+            site.Db.Scalar("update da_member set m_id=@p0 where m_id=@p1", f, friend.id);
             site.Db.Scalar("update da_member set m_proShouCang=@p0,m_shopShouCang=@p1,m_friends=@p2 where m_id=@p3",
-                "," + p1 + "," + p2, "," + shop.id, "," + shop.id + "," + friend.id, m.id);
+                "," + p1 + "," + p2, "," + shop.id, "," + shop.id + "," + f, m.id);
             site.Db.Scalar("update da_member set m_shopTitle='收藏的小店',m_cmyShortName='小店简称' where m_id=@p0", shop.id);
             Browser b = site.Member(m);
 
@@ -255,9 +257,9 @@ namespace ZaldaRio.Tests
 
             b.Get("/user/smyFrnds.aspx");
             Assert.Contains("小店简称", b.Text);
-            Assert.Contains("/" + friend.id + "/", b.Html);
+            Assert.Contains("/" + f + "/", b.Html);
             b.Get("/user/smyFrnds.aspx?action=delete&id=" + shop.id);
-            Assert.Equal("," + friend.id, Value("select m_friends from da_member where m_id=@p0", m.id));
+            Assert.Equal("," + f, Value("select m_friends from da_member where m_id=@p0", m.id));
             b.Get("/user/smyFrnds.aspx");
             Assert.DoesNotContain("小店简称", b.Text);
         }
@@ -306,8 +308,11 @@ namespace ZaldaRio.Tests
         public void ProductCommentsAreRepliedToAndDeletedByTheProductsOwner()
         {
             memberMdl m = site.NewMember("tsk1"), buyer = site.NewMember("tsk2");
-            int pid = ProductOf(m, "留言的连衣裙", "0", ""), others = ProductOf(buyer, "别人的产品", "0", "");
-            site.Db.Scalar("insert into da_tskMsg (t_userId,t_tskId,t_info,t_addtime,t_title,t_score) values (@p0,@p1,'质量很好推荐购买',@p2,'',5)", buyer.id, pid, DateTime.Now);
+            int pid = ProductOf(m, "留言的连衣裙", "1", ""), others = ProductOf(buyer, "别人的产品", "0", "");
+            Browser shopper = site.Member(buyer);   // visitors comment on approved products only
+            shopper.Get("/pro/cdetail.aspx?id=" + pid);
+            shopper.Post("/pro/cdetail.aspx?id=" + pid + "&action=msgSave", "proId", pid.ToString(), "msgTitle", "好评", "msgTxt", "质量很好推荐购买", "msgScore", "5");
+            Assert.Contains("评论提交成功，感谢您的参与！", shopper.Html);
             string tid = Value("select max(t_id) from da_tskMsg where t_tskId=@p0", pid);
             Browser b = site.Member(m);
             b.Get("/user/tskMsg.aspx?tskid=" + pid);

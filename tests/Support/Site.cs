@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -215,6 +217,44 @@ namespace ZaldaRio.Tests
             }
             write("--" + boundary + "--\r\n");
             return Send("POST", Url, body.ToArray(), "multipart/form-data; boundary=" + boundary);
+        }
+
+        /// <summary>
+        /// Asks for a captcha picture (/images.aspx) in this browser's session and reads its code off it as a visitor
+        /// does: character by character, the one whose drawing (same font and place as the picture's) matches best.
+        /// </summary>
+        public string Captcha()
+        {
+            HttpWebRequest req = (HttpWebRequest)WebRequest.Create(baseUrl + "/images.aspx");
+            req.CookieContainer = Cookies;
+            using (WebResponse res = req.GetResponse())
+            using (Bitmap shown = new Bitmap(res.GetResponseStream()))
+            {
+                string code = "";
+                for (int i = 0; i < 4; i++)
+                    code += "23456789ABCDEFGHJKLMNPQRSTUVWXYZ".OrderBy(c => Mismatch(shown, code + c)).First();
+                return code;
+            }
+        }
+
+        /// <summary>Pixels that differ between the picture and the text drawn alone, up to the text's last inked column.</summary>
+        static int Mismatch(Bitmap shown, string text)
+        {
+            using (Bitmap drawn = new Bitmap(shown.Width, shown.Height))
+            using (Graphics g = Graphics.FromImage(drawn))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 13, FontStyle.Bold))
+            {
+                g.Clear(Color.White);
+                g.DrawString(text, font, Brushes.DarkBlue, 3, 2);
+                int white = Color.White.ToArgb(), last = 0, diff = 0;
+                for (int x = 0; x < drawn.Width; x++)
+                    for (int y = 0; y < drawn.Height; y++)
+                        if (drawn.GetPixel(x, y).ToArgb() != white) last = x;
+                for (int x = 0; x <= last; x++)
+                    for (int y = 0; y < drawn.Height; y++)
+                        if (drawn.GetPixel(x, y).ToArgb() != shown.GetPixel(x, y).ToArgb()) diff++;
+                return diff;
+            }
         }
 
         /// <summary>The page's text without tags, scripts' text kept (alerts carry the pages' messages).</summary>

@@ -273,10 +273,10 @@ namespace ZaldaRio.pro
 
                 strSjPhoto = gum.gumUser.getPhoto(mbMdl.photo);
 
-                strViewShop = gum.gumUser.getShopAddress(usid.ToString(),mbMdl.openShop.ToString());
+                strViewShop = gum.gumUser.getShopAddress(usid.ToString(),mbMdl.shopName);
 
 
-                ltrCmyName.Text = "<a href=\"" + linkHref(strViewShop) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(mbMdl.cmyName) + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(mbMdl.cmyName) + "</a>";
+                ltrCmyName.Text = "<a href=\"" + strViewShop + ">" + HttpUtility.HtmlEncode(mbMdl.cmyName) + "</a>";
             }
         }
 

@@ -138,7 +138,15 @@ namespace ZaldaRio.register
                             }
                             else
                             {
-                                if (mbMdl.userName != "无")
+                                if (bipBll.checkIp(Request.UserHostAddress) > 0)
+                                {
+                                    ltrMsgShow.Text = "<p class=\"red\" style=\"margin-bottom:6px\">错误提示：您的IP已被禁止注册。</p>";
+                                }
+                                else if (Array.Exists(obll.getInfo().forbitWords.Split(new char[] { '|', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries), w => mbMdl.userName.Contains(w)))
+                                {
+                                    ltrMsgShow.Text = "<p class=\"red\" style=\"margin-bottom:6px\">错误提示：用户名含有禁止注册的字词，请修改。</p>";
+                                }
+                                else if (mbMdl.userName != "无")
                                 {
                                     int i = mbBll.insert(mbMdl);
 

@@ -107,7 +107,11 @@ namespace ZaldaRio.siteManage
                     mdMdl.addTime = DateTime.Now;
                     mdMdl.maker =Cookie.GetCookie("MManager");
                     pwd = cc.toMD5(pwd);
-                    mdBll.insert(mdMdl, pwd);
+                    if (mdBll.insert(mdMdl, pwd) == 0)
+                    {
+                        ltrPwd.Text = "<span class=\"red\">操作权密码不正确！</span>";
+                        return;
+                    }
                 }
                 int result= mbbll.modify(mbMdl, mdMdl.userId, el);//------设为VIP或推荐会员
                 if (result > 0)

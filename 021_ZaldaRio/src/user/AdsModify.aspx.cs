@@ -124,7 +124,7 @@ namespace ZaldaRio.user
                     upfile.delFile(strOldPic2);
                     FileUpload1.PostedFile.SaveAs(Server.MapPath(asMdl.pic2));
                 }
-                JScript.Alertto("修改成功，感谢您的支持！", "myAdsAdmin.aspx");
+                JScript.Alertto("修改成功，感谢您的支持！", "AdsModify.aspx?id=" + intId);
             }
         }
 

@@ -39,7 +39,7 @@ namespace ZaldaRio.user
                 try
                 {
                     string strProId = int.Parse(Request["id"]).ToString();
-                    proSc = proSc.Replace("," + strProId, "");
+                    proSc = (proSc.TrimEnd(',') + ",").Replace("," + strProId + ",", ",").TrimEnd(',');
                     if (mbBll.updateFriends(proSc, int.Parse(usid), "proSc") > 0)
                     {
                         ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn", JScript.getGumJs("操作成功！", "消息提示框", "", "alert"));

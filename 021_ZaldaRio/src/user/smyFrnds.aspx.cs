@@ -85,7 +85,7 @@ namespace ZaldaRio.user
                     string fId = Request["id"];
                     if (!string.IsNullOrEmpty(fId))
                     {
-                        friends = friends.Replace("," + fId, "");
+                        friends = (friends.TrimEnd(',') + ",").Replace("," + fId + ",", ",").TrimEnd(',');
                         int result = mbBll.updateFriends(friends, userId, "friend");
                         if (result > 0)
                         {

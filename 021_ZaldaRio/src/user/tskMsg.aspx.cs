@@ -49,7 +49,7 @@ namespace ZaldaRio.user
                 try
                 {
                     int id = Int32.Parse(tskId);
-                    if (pbll.count(id, userid) > 0)
+                    if (pbll.getInfo(id).usid == userid)
                     {
                         #region
                         cfgMdl = gc2.getInfo();
