@@ -73,7 +73,7 @@ namespace ZaldaRio.Tests
         /// <summary>
         /// A browser holding the cookies that the administrator login (webMasterBll.login) sets for that account (some
         /// pages open more to the accounts named lewgum or master, the system administrators). The login page itself
-        /// asks for the captcha image's text, which a test can't read; its other paths have tests of their own.
+        /// asks for the captcha image's text as well; its other paths have tests of their own.
         /// </summary>
         public Browser Admin(string name = AdminUser)
         {
