@@ -85,7 +85,7 @@ public class CommonClass
     /// <returns></returns>
     public string MessageBox(string message, string url)
     {
-        return "<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='" + HttpUtility.JavaScriptStringEncode(url) + "';</script>";
+        return JScript.getGumJs(message, "", url, "");
     }
 
     /// <summary>
@@ -95,7 +95,7 @@ public class CommonClass
     /// <returns></returns>
     public string MessageBoxBack(string message)
     {
-        return "<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(message) + "');history.back();</script>";
+        return JScript.getGumJs(message, "", "back", "");
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ public class JScript
     /// <param name="message">提示信息</param>
     public static void Alert(string message)
     {
-        HttpContext.Current.Response.Write("<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(message) + "');</script>");
+        HttpContext.Current.Response.Write(getGumJs(message, "", "", ""));
     }
 
     /// <summary>
@@ -21,7 +21,7 @@ public class JScript
     /// <param name="message">提示信息</param>
     public static void AlertBack(string message)
     {
-        HttpContext.Current.Response.Write("<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(message) + "');history.back();</script>");
+        HttpContext.Current.Response.Write(getGumJs(message, "", "back", ""));
     }
 
     /// <summary>
@@ -31,7 +31,7 @@ public class JScript
     /// <param name="url">转到的地址</param>
     public static void Alertto(string message, string url)
     {
-        HttpContext.Current.Response.Write("<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='" + HttpUtility.JavaScriptStringEncode(url) + "';</script>");
+        HttpContext.Current.Response.Write(getGumJs(message, "", url, ""));
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ public class JScript
     }
 
     /// <summary>
-    /// 返回提示框脚本，供RegisterStartupScript使用
+    /// 返回提示框脚本，供RegisterStartupScript及本类、CommonClass的提示框使用
     /// </summary>
     /// <param name="message">提示信息</param>
     /// <param name="title">提示框标题</param>

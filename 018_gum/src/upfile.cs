@@ -48,7 +48,7 @@ public class upfile
         string strPath = HttpContext.Current.Server.MapPath(filePath);
         if (File.Exists(strPath))
         {
-            File.Delete(strPath);
+            SYRATOR.files.DeleteFile(strPath);
         }
     }
 }
