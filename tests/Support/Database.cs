@@ -26,27 +26,38 @@ namespace ZaldaRio.Tests
         readonly string folder;
         readonly Process server;
 
-        public Database() : this(true) { }
-
-        /// <param name="loadSchema">false leaves the database empty, for the install wizard to fill.</param>
-        internal Database(bool loadSchema)
+        public Database()
         {
             folder = Path.Combine(Path.GetTempPath(), "zaldario-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Port = FreePort();
             server = Start("dotnet", Quote(Path.Combine(Root, "stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll")) + " " + Port + " " + Quote(Path.Combine(folder, "test.db")));
-            WaitForPort(Port);
-            ConnectionString = "server=127.0.0.1," + Port + ";database=zaldario;uid=sa;pwd=sa";
+            ConnectionString = Connect(Port);
+            LoadSchema();
+        }
+
+        /// <summary>A stand-in that start.sh started (for Site): its database stays empty, for the install wizard to fill.</summary>
+        internal Database(int port)
+        {
+            Port = port;
+            ConnectionString = Connect(port);
+        }
+
+        /// <summary>Waits for the stand-in on the port and points appSettings "sqlstr2" at it; returns the connection string.</summary>
+        static string Connect(int port)
+        {
+            WaitForPort(port);
+            string connectionString = "server=127.0.0.1," + port + ";database=zaldario;uid=sa;pwd=sa";
             ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            config.AppSettings.Settings["sqlstr2"].Value = ConnectionString;
+            config.AppSettings.Settings["sqlstr2"].Value = connectionString;
             config.Save();
             // Mono keeps the configuration it read at start (the xunit runner reads appSettings): drop it so it is read again.
             FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             FieldInfo cached = system == null ? null : system.GetValue(null).GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
             if (cached != null) cached.SetValue(system.GetValue(null), null);
             ConfigurationManager.RefreshSection("appSettings");
-            if (loadSchema) LoadSchema();
+            return connectionString;
         }
 
         void LoadSchema()
@@ -117,6 +128,7 @@ namespace ZaldaRio.Tests
 
         public void Dispose()
         {
+            if (server == null) return;
             try { server.Kill(); server.WaitForExit(5000); } catch (InvalidOperationException) { }
             try { Directory.Delete(folder, true); } catch (IOException) { }
         }

@@ -13,19 +13,19 @@ using Xunit;
 namespace ZaldaRio.Tests
 {
     /// <summary>
-    /// The whole program as start.sh runs it, on free ports: the SQL Server stand-in with an empty database, the SMTP
+    /// The whole program, started by start.sh on free ports: the SQL Server stand-in with an empty database, the SMTP
     /// stand-in (port 25, as gum's Mail sends), fastcgi-mono-server4 on a copy of the site root (the site writes into
     /// it), and nginx in front. Install() runs the install wizard once, as a new user would.
     /// </summary>
     public class Site : IDisposable
     {
         public const string AdminUser = "siteadmin", AdminPwd = "admin123", SiteName = "长沙购物网";
-        public readonly Database Db = new Database(false);
+        public readonly Database Db;
         public readonly string Root, MailFolder, BaseUrl;
         /// <summary>The loopback address the SMTP stand-in listens on (port 25): the mail server to set on siteManage/PostMail.aspx.</summary>
         public readonly string MailHost = "127." + new Random().Next(1, 255) + "." + new Random().Next(1, 255) + ".1";
         readonly string folder;
-        readonly List<Process> processes = new List<Process>();
+        readonly Process start;
         bool installed;
 
         public Site()
@@ -33,20 +33,14 @@ namespace ZaldaRio.Tests
             folder = Path.Combine(Path.GetTempPath(), "zaldario-site-" + Guid.NewGuid().ToString("N"));
             Root = Path.Combine(folder, "site");
             MailFolder = Path.Combine(folder, "mail");
-            string run = Path.Combine(folder, "run");
-            Directory.CreateDirectory(MailFolder);
-            Directory.CreateDirectory(run);
             Copy(Path.Combine(Database.Root, "021_ZaldaRio/src"), Root);
-            int fcgi = Database.FreePort(), web = Database.FreePort();
-            processes.Add(Database.Start("dotnet", Database.Quote(Path.Combine(Database.Root, "stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll")) + " 25 " + Database.Quote(MailFolder) + " " + MailHost));
-            processes.Add(Database.Start("fastcgi-mono-server4", "/applications=/:" + Root + " /socket=tcp:127.0.0.1:" + fcgi, Root, "MONO_IOMAP", "all"));
-            string conf = File.ReadAllText(Path.Combine(Database.Root, "host/nginx.conf"))
-                .Replace("@PORT@", web.ToString()).Replace("@FCGI@", fcgi.ToString()).Replace("@ROOT@", Root).Replace("@RUN@", run);
-            File.WriteAllText(Path.Combine(run, "nginx.conf"), conf);
-            processes.Add(Database.Start("nginx", "-c " + Database.Quote(Path.Combine(run, "nginx.conf"))));
+            int sql = Database.FreePort(), fcgi = Database.FreePort(), web = Database.FreePort();
+            start = Database.Start("bash", Database.Quote(Path.Combine(Database.Root, "start.sh")), Database.Root, "SITE", Root, "DATA", folder,
+                "PORT", web.ToString(), "SQLPORT", sql.ToString(), "SMTPPORT", "25", "FCGIPORT", fcgi.ToString(), "SMTPHOST", MailHost);
             Database.WaitForPort(25, MailHost);
             Database.WaitForPort(fcgi);
             Database.WaitForPort(web);
+            Db = new Database(sql);
             BaseUrl = "http://127.0.0.1:" + web;
         }
 
@@ -142,10 +136,7 @@ namespace ZaldaRio.Tests
 
         public void Dispose()
         {
-            foreach (Process p in processes)
-            {
-                try { Process.Start("kill", "-TERM " + p.Id).WaitForExit(); p.WaitForExit(5000); } catch (Exception) { }
-            }
+            try { Process.Start("kill", "-TERM " + start.Id).WaitForExit(); start.WaitForExit(10000); } catch (Exception) { }
             Db.Dispose();
             try { Directory.Delete(folder, true); } catch (IOException) { }
         }
