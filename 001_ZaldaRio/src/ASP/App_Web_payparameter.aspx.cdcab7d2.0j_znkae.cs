@@ -1360,15 +1360,15 @@ namespace ASP {
             #line hidden
             
             #line 137 "..\..\siteManage\payParameter.aspx"
-            // The hidden field receives the stored p_payPwd while the row is bound for editing.
-            // Its value is written into the page and returned with the next postback.
+            // The stored p_payPwd is kept in session state under the hidden field's unique ID
+            // while the row is bound for editing. The hidden field itself stays empty.
             if ((this.Page.GetDataItem() != null)) {
                 
                 #line default
                 #line hidden
                 
                 #line 137 "..\..\siteManage\payParameter.aspx"
-                target.Value = System.Convert.ToString(this.Eval("p_payPwd"), System.Globalization.CultureInfo.CurrentCulture);
+                this.Session["payParameter.oldPwd:" + target.UniqueID] = System.Convert.ToString(this.Eval("p_payPwd"), System.Globalization.CultureInfo.CurrentCulture);
                 
                 #line default
                 #line hidden
@@ -1486,10 +1486,10 @@ namespace ASP {
                 #line hidden
                 
                 #line 133 "..\..\siteManage\payParameter.aspx"
-                // Under the key p_payPwd, the update's NewValues carries the hidden field's value,
-                // which is the value loaded at edit time. It is not what the user typed into
-                // newPwd.
-                __dataValues["p_payPwd"] = ((string)(oldPwd.Value));
+                // Under the key p_payPwd, the update's NewValues carries the value kept in session
+                // for the hidden field, which is the value loaded at edit time. It is not what the
+                // user typed into newPwd.
+                __dataValues["p_payPwd"] = ((string)(this.Session["payParameter.oldPwd:" + oldPwd.UniqueID]));
                 
                 #line default
                 #line hidden
