@@ -264,7 +264,7 @@ namespace ZaldaRio.siteManage
               if (file.ContentLength > 0)
               {
                   DateTime dtm = DateTime.Now;
-                  StrPic = "upld/banner/pic" + dtm.ToString("yyMMddHHmmssms") + ".gif";
+                  StrPic = "upld/banner/pic" + dtm.ToString("yyMMddHHmmssfff") + ".gif";
                   file.SaveAs(Server.MapPath("../" + StrPic + ""));
               }
 
@@ -274,7 +274,7 @@ namespace ZaldaRio.siteManage
               if (file2.ContentLength > 0)
               {
                   DateTime dtm = DateTime.Now;
-                  StrPic2 = "upld/banner/pic" + dtm.ToString("yyMMddHHmmssms") + ".gif";
+                  StrPic2 = "upld/banner/pic2" + dtm.ToString("yyMMddHHmmssfff") + ".gif";
                   file2.SaveAs(Server.MapPath("../" + StrPic2 + ""));
               }
 
