@@ -102,9 +102,12 @@ namespace ZaldaRio.siteManage
             if (pubSearchSql != "")//搜索数据
             {
                 AspNetPager1.RecordCount = PelnolorBll.gumSearchBll.getSearchCount(pubSearchSql);
+                dlNewsList.DataSource = PelnolorBll.gumProBll.getListByPage("", pubSearchSql, AspNetPager1.StartRecordIndex, AspNetPager1.EndRecordIndex);
+                dlNewsList.DataBind();
+                return;
             }
 
-            int strPara = 4;//默认为显示 待审核产品 state=2
+            int strPara = 2;//默认为显示 待审核产品 state=2
             strPara = getPara(ref strPara);
             switch (strPara)
             {
@@ -129,7 +132,7 @@ namespace ZaldaRio.siteManage
                 if (rbPassTsk.Checked)
                 { return 1; }
                 else if (rbNotPassTsk.Checked)
-                { return 4; }
+                { return 2; }
             }
             if (Request.Params["act1"] != null)
             {
@@ -137,7 +140,7 @@ namespace ZaldaRio.siteManage
                 if (rev == "1")
                 { return 1; }
                 else if (rev == "2")
-                { return 4; }
+                { return 2; }
                 else { strPara = 1; }
             }
             return strPara;
