@@ -55,7 +55,7 @@ namespace ZaldaRio.siteManage
             int newsId;
             int.TryParse(strdid, out newsId);
             SqlDataReader dr = DataBase_process.GetDataReader("select n_id,n_usid,n_title,email,n_source,n_suggest,n_date,n_online from gum_news,gum_user where id=n_usid and n_id=" + newsId);
-            if (dr.Read())
+            if (dr.HasRows)
             {
                 dlNewsShenghe.DataSource = dr;
                 dlNewsShenghe.DataBind();
@@ -203,13 +203,21 @@ namespace ZaldaRio.siteManage
         #region 显示所有新闻
         protected void Button2_Click(object sender, EventArgs e)
         {
+            tbSearch.Text = "";
             GetClean();
         }
         #endregion
 
         protected void AspNetPager1_PageChanged(object sender, EventArgs e)
         {
-            GetClean();
+            if (tbSearch.Text.Trim() != "")
+            {
+                GetSearch();
+            }
+            else
+            {
+                GetClean();
+            }
         }
     }
 }
