@@ -186,7 +186,7 @@ namespace ASP {
             #line 128 "C:\welviro\IxsaTo\网站后台权限\bbsInfoReply.aspx"
             @__ctrl.SetDataBoundString(2, System.Convert.ToString(this.Eval("m_userName"), System.Globalization.CultureInfo.CurrentCulture));
             #line 129 "C:\welviro\IxsaTo\网站后台权限\bbsInfoReply.aspx"
-            @__ctrl.SetDataBoundString(3, System.Convert.ToString(this.Eval("b_content"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(3, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("b_content"), System.Globalization.CultureInfo.CurrentCulture)));
             #line 131 "C:\welviro\IxsaTo\网站后台权限\bbsInfoReply.aspx"
             @__ctrl.SetDataBoundString(4, System.Convert.ToString(this.Eval("b_id"), System.Globalization.CultureInfo.CurrentCulture));
         }
