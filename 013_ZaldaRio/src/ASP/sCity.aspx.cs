@@ -72,10 +72,11 @@ namespace ASP
             form.ID = "form1";
             IParserAccessor formParser = form;
 
+            formParser.AddParsedSubObject(new LiteralControl("\r\n        <div>\r\n            <table cellpadding=\"0\" cellspacing=\"1\" border=\"0\" width=\"100%\" align=\"center\">\r\n                <tr>\r\n                    <th colspan=\"2\" style=\"text-align: center;\">\r\n                        城市分站管理 【<a href=\"?action=add\">添加</a>】 "));
             ltrMsg = CreateLiteral("ltrMsg");
             formParser.AddParsedSubObject(ltrMsg);
-            // These literals hold closing tags only; the matching opening table markup is not
-            // emitted here, so the order of AddParsedSubObject calls must match the tag nesting
+            // These literals hold closing tags only; the matching opening markup is emitted
+            // above, so the order of AddParsedSubObject calls must match the tag nesting
             // exactly.
             formParser.AddParsedSubObject(new LiteralControl("</th>\r\n                </tr>\r\n                "));
             formParser.AddParsedSubObject(BuildAddPanel());
