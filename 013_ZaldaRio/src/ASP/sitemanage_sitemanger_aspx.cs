@@ -459,7 +459,7 @@ namespace ASP {
             System.Web.UI.Control @__parameterContainer;
             @__parameterContainer = ((System.Web.UI.Control)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = System.Convert.ToString(this.Eval("w_pwd"), System.Globalization.CultureInfo.CurrentCulture);
+                @__ctrl.Text = "******";
             }
         }
 
