@@ -52,12 +52,13 @@ public partial class banIp : System.Web.UI.Page
             foreach (string sOutput in arrText)
             {
                 ZaldaRio.ban.banIP bIp = new ZaldaRio.ban.banIP();
-                // Lines from the one containing the opening marker up to the closing marker become
-                // rows; the opening marker line itself is also added as a row. Lines before the
+                // Lines after the one containing the opening marker up to the closing marker become
+                // rows; the opening marker line itself is not added as a row. Lines before the
                 // opening marker are skipped.
                 if (sOutput.IndexOf(findstring) != -1)
                 {
                     flag = 1;
+                    continue;
                 }
                 else if (sOutput.IndexOf("</userip>") != -1)
                 {
@@ -113,6 +114,7 @@ public partial class banIp : System.Web.UI.Page
 
     protected void gvMenuAdmin_RowEditing(object sender, GridViewEditEventArgs e)
     {
+        ViewState["banIpOld"] = gvMenuAdmin.Rows[e.NewEditIndex].Cells[1].Text.Trim();
         TableCell cell = gvMenuAdmin.Rows[e.NewEditIndex].Cells[1];
         TextBox tb = cell.Controls.Count > 0 ? cell.Controls[0] as TextBox : null;
         if (tb != null)
@@ -145,8 +147,12 @@ public partial class banIp : System.Web.UI.Page
         }
 
         ZaldaRio.ban ban = new ZaldaRio.ban();
-        // The edited text is passed to saveBanip as a new value; the old value of the row is not
-        // passed.
+        // The old value of the row is removed, then the edited text is saved in its place.
+        string oldName = ViewState["banIpOld"] as string;
+        if (!string.IsNullOrEmpty(oldName))
+        {
+            ban.deleteBanip(oldName);
+        }
         ban.saveBanip(name);
 
         gvMenuAdmin.EditIndex = -1;
