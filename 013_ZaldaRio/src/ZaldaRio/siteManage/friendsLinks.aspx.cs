@@ -173,19 +173,19 @@ namespace ZaldaRio.siteManage
             {
                 Model.friendLink model = new Model.friendLink();
                 model.f_id = id;
-                model.f_LinkName = linkName.Text.Trim();
-                model.f_LinkUrl = linkurl.Text.Trim();
+                model.f_LinkName = listBoll(obj, 1, "TextBox").Text.Trim();
+                model.f_LinkUrl = listBoll(obj, 2, "TextBox").Text.Trim();
                 // The edit list holds only "1", "2" and "0", so int.Parse gets one of those
                 // values.
                 model.f_IfIndex = int.Parse(comTools.GetDropDownListValue(obj, "linkPosition"));
-                model.f_explain = tbExplain.Text.Trim();
+                model.f_explain = listBoll(obj, 3, "TextBox").Text.Trim();
                 // The edit list values "True"/"False" are exactly the strings bool.Parse accepts.
                 model.f_linkType = bool.Parse(comTools.GetDropDownListValue(obj, "linkType"));
-                model.f_logo = linklogo.Text.Trim();
-                model.f_myid = int.Parse(tbMyid.Text.Trim());
+                model.f_logo = listBoll(obj, 4, "TextBox").Text.Trim();
+                model.f_myid = int.Parse(listBoll(obj, 5, "TextBox").Text.Trim());
                 if (BLLMall.Friends_Link.BLLfriendLink.Update(model))
                 {
-                    addLogs("操作日志-修改友情连接:" + linkName.Text.Trim());
+                    addLogs("操作日志-修改友情连接:" + model.f_LinkName);
                 }
             }
         }
