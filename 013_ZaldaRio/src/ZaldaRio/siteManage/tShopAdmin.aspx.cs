@@ -90,7 +90,7 @@ namespace ZaldaRio.siteManage
             DataTable dtList = getTshopList(searchwhere, AspNetPager1.CurrentPageIndex, AspNetPager1.PageSize);
             if (dtList == null || dtList.Rows.Count < 1)
             {
-                ltrNonews.Text = "&nbsp;暂无相关信息。 <a href=\"?action=t='" + s_type + "'\">返回</a>";
+                ltrNonews.Text = "&nbsp;暂无相关信息。 <a href=\"?action=t='" + HttpUtility.HtmlEncode(HttpUtility.UrlEncode(s_type)) + "'\">返回</a>";
                 dlNewsList.Controls.Clear();
                 AspNetPager1.Visible = false;
             }
