@@ -31,7 +31,18 @@ namespace ZaldaRio.error
                     mySqlPramel[3].Direction = ParameterDirection.Output;
                     this.rpMsgLst.DataSource = DB0.Helper.CSQLHelper.ExecuteReaderByProc("pro_selectOracleByPage", sql, mySqlPramel, "@PageCount");
 
-                    this.rpMsgLst.DataBind();
+                    try
+                    {
+                        this.rpMsgLst.DataBind();
+                    }
+                    finally
+                    {
+                        IDataReader msgReader = this.rpMsgLst.DataSource as IDataReader;
+                        if (msgReader != null)
+                        {
+                            msgReader.Close();
+                        }
+                    }
 
                     this.ltrCountScore.Text = gumUser.getUserScore(Request.QueryString["id"]).ToString();
                     string zdfen = gumUser.getUserScoreF(Request.QueryString["id"]);
