@@ -184,7 +184,7 @@ namespace gum
             // Fewer than two characters counts as no name, so a one-character title is replaced by
             // the placeholder. An empty title has already fallen through to strCmyName before this
             // check.
-            if (sName.Length < 2)
+            if (string.IsNullOrEmpty(sName) || sName.Length < 2)
             {
                 sName = "这家伙真懒，什么都没留下。";
             }
@@ -672,7 +672,7 @@ namespace gum
             // attributes, so it must sit between href=" and ". For example, "42" with a long title
             // gives /42/" title="…" target="_blank". A title of five characters or fewer counts as
             // no shop and links to #nogo with an alert.
-            if (shopTitle.Length > 5)
+            if (!string.IsNullOrEmpty(shopTitle) && shopTitle.Length > 5)
             {
                 strUrl = "/" + HttpUtility.HtmlAttributeEncode(strUid) + "/\" title=\"" + HttpUtility.HtmlAttributeEncode(shopTitle) + "\" target=\"_blank\"";
             }
