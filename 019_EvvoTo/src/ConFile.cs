@@ -119,9 +119,11 @@ namespace EvvoTo
         public SqlDataReader dr(string strSqlCon,List<SqlParameter> parameter)
         {
 
+                SqlConnection con = null;
                 try
                 {
                     myconn = OpenCon();
+                    con = myconn;
                     SqlDataReader dr = null;
                     myconn.Open();
                     myCmd = new SqlCommand();
@@ -136,6 +138,10 @@ namespace EvvoTo
                 }
                 catch (Exception er)
                 {
+                    if (con != null)
+                    {
+                        con.Close();
+                    }
                     throw new Exception(er.Message); 
                 }
                 
