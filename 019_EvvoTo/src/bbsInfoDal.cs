@@ -144,11 +144,11 @@ namespace EvvoTo
             List<SqlParameter> parameter = new List<SqlParameter>();
             if (strType == "upid")
             {
-                strCon = "select top 1 a_id from da_bbsInfo where a_id<@id";
+                strCon = "select top 1 a_id from da_bbsInfo where a_id<@id order by a_id desc";
             }
             else
             {
-                strCon = "select top 1 a_id from da_bbsInfo where a_id>@id";
+                strCon = "select top 1 a_id from da_bbsInfo where a_id>@id order by a_id asc";
             }
             parameter.Add(new SqlParameter("@id",id));
             try
@@ -268,7 +268,7 @@ namespace EvvoTo
             }
             else if (strType == "list")
             {
-                strCon = "select top " + intNum + " b.a_id,b.a_title,u.m_userName,b.a_uid,b.a_hits from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_online=1 order by b.a_time desc";
+                strCon = "select top " + intNum + " b.a_id,b.a_title,u.m_userName,b.a_uid,b.a_hits from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_delete=0 and b.a_online=1 order by b.a_time desc";
             }
             else
             {
