@@ -77,7 +77,7 @@ namespace EvvoTo
                    arr.Add(new SqlParameter("@uid", intId));
                    break;
            }
-           return con.updata(strCon, arr);
+           return con.CountData(strCon, arr);
        }
        public DataTable getLst(int intId, string strType)
        {
