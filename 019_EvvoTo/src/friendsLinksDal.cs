@@ -176,7 +176,8 @@ namespace EvvoTo
 
        /// <summary>
        /// strType "logo" selects f_linkType=0, and any other value selects text links (1). The
-       /// "index" mode limits the result to intNum rows for one channel. Any other ifIndex returns
+       /// "index" mode limits the result to intNum rows for one channel, or for every channel when
+       /// strType2 is not a listed name. Any other ifIndex returns
        /// every link of that type for the city, ignores intNum and strType2, and breaks f_myid ties
        /// by f_id descending instead of ascending.
        /// </summary>
@@ -214,6 +215,9 @@ namespace EvvoTo
                    case "homeIndex":
                        strCon = "select top " + intNum + " * from da_FriendsLinks where f_cityid=@cityid and f_IfIndex='8' and f_linkType=0 order by f_myid asc,f_id asc";
                        break;
+                   default:
+                       strCon = "select top " + intNum + " * from da_FriendsLinks where f_cityid=@cityid and f_linkType=0 order by f_myid asc,f_id asc";
+                       break;
                }
                else
                    strCon = "select * from da_FriendsLinks where f_cityid=@cityid and f_linkType=0 order by f_myid asc,f_id desc";
@@ -246,6 +250,9 @@ namespace EvvoTo
                        break;
                    case "homeIndex":
                        strCon = "select top " + intNum + " * from da_FriendsLinks where f_cityid=@cityid and f_IfIndex='8' and f_linkType=1 order by f_myid asc,f_id asc";
+                       break;
+                   default:
+                       strCon = "select top " + intNum + " * from da_FriendsLinks where f_cityid=@cityid and f_linkType=1 order by f_myid asc,f_id asc";
                        break;
                }
                else
