@@ -127,14 +127,20 @@ namespace EvvoTo
             List<SqlParameter> sqlPar = new List<SqlParameter>();
             sqlPar.Add(new SqlParameter("@id", id));
             ddr = con.dr(strCon, sqlPar);
-            while (ddr.Read())
+            try
             {
-                model.keyName = ddr["h_keyName"].ToString();
-                model.myid = int.Parse(ddr["h_myid"].ToString());
-                model.strPage = ddr["h_page"].ToString();
-                model.link= ddr["h_link"].ToString();
+                while (ddr.Read())
+                {
+                    model.keyName = ddr["h_keyName"].ToString();
+                    model.myid = int.Parse(ddr["h_myid"].ToString());
+                    model.strPage = ddr["h_page"].ToString();
+                    model.link= ddr["h_link"].ToString();
+                }
             }
-            ddr.Close(); ddr.Dispose();
+            finally
+            {
+                ddr.Close(); ddr.Dispose();
+            }
             return model;
         }
         /// <summary>
