@@ -1134,11 +1134,11 @@ namespace EvvoTo
                 case "xinyong":
                     if (intNum == 1)
                     {
-                        this.strCon = "select top " + intNum + " * from da_member where m_lock=0 order by m_jifeng desc";
+                        this.strCon = "select top " + intNum + " * from da_member where m_lock=0 order by m_xinyong desc";
                     }
                     else
                     {
-                        this.strCon = "select top " + intNum + " * from da_member where m_lock=0 and m_id <> (select top 1 m_id from da_member where m_lock=0 order by m_jifeng desc) order by m_jifeng desc";
+                        this.strCon = "select top " + intNum + " * from da_member where m_lock=0 and m_id <> (select top 1 m_id from da_member where m_lock=0 order by m_xinyong desc) order by m_xinyong desc";
                     }
                     break;
                 case "star":
@@ -1546,7 +1546,7 @@ namespace EvvoTo
                     }
                 }
             }
-            return string.Join(",", names.ToArray());
+            return names.Count == 0 ? "NULL" : string.Join(",", names.ToArray());
         }
         /// <summary>
         /// strCon, dds and ddr are per-instance fields that every method reuses. A single instance
