@@ -37,7 +37,7 @@ namespace PelnolorBll
         }
 
         /// <summary>
-        /// 修改管理者（按wmrMdl.id）
+        /// 修改管理者（按id）
         /// </summary>
         public int modify(WebMasterMdl wmrMdl, int id)
         {

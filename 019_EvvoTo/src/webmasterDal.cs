@@ -46,8 +46,8 @@ namespace EvvoTo
         /// <returns></returns>
         public int modify(WebMasterMdl wmrMdl, int id)
         {
-            // Neither the user name nor w_payPwd is changed here. The id parameter is ignored and
-            // the row is chosen by wmrMdl.id, so the model must carry the id.
+            // Neither the user name nor w_payPwd is changed here. The row is chosen by the id
+            // parameter.
             strCon = @"update da_WebMaster set 
                     w_pwd=@pwd,w_working=@working,w_cityid=@cityid
                     where w_id=@id";
@@ -55,7 +55,7 @@ namespace EvvoTo
             pc.Add(new SqlParameter("@pwd", wmrMdl.pwd));
             pc.Add(new SqlParameter("@working", wmrMdl.working));
             pc.Add(new SqlParameter("@cityid", wmrMdl.cityid));
-            pc.Add(new SqlParameter("@id", wmrMdl.id));
+            pc.Add(new SqlParameter("@id", id));
             return con.updata(strCon, pc);
         }
 
