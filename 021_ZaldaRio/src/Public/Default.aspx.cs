@@ -103,7 +103,7 @@ namespace ZaldaRio.Public
                                     string sendTime = publics.shortTime(mdt.Rows[i]["sendTime"].ToString());
                                     string info = mdt.Rows[i]["info"].ToString();
 
-                                    echoStr = "<div class=\"defIm2\"><img src=\"" + headImgUrl + "\" width=\"38\" height=\"38\" alt=\"\"></div><div class=\"defIm3\">" + realName + "  <span class=\"sendTimeAndView\">" + sendTime + "</span><div class=\"defIm4\">";
+                                    echoStr = "<div class=\"defIm2\"><img src=\"" + HttpUtility.HtmlAttributeEncode(headImgUrl) + "\" width=\"38\" height=\"38\" alt=\"\"></div><div class=\"defIm3\">" + realName + "  <span class=\"sendTimeAndView\">" + sendTime + "</span><div class=\"defIm4\">";
                                     echoStr += HttpUtility.HtmlEncode(info);
                                     echoStr += "<span class=\"sendTimeAndView\"><a href=\"javascript:;\" onclick=\"javascript:jvUtoU(" + outUserId + ")\">查看详情</a></span></div></div>";
 
