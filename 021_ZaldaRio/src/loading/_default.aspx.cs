@@ -78,9 +78,10 @@ namespace ZaldaRio.loading
                 {
                     if (lewgum.Cookie.GetCookie("UFlag") == "true")
                     {
-                        if (url.Contains("jalteto"))
+                        Uri target;
+                        if (url.Contains("jalteto") && Uri.TryCreate(Request.Url, url, out target) && string.Equals(target.Host, Request.Url.Host, StringComparison.OrdinalIgnoreCase))
                         {
-                            Response.Redirect(url);
+                            Response.Redirect(target.AbsoluteUri);
                         }
                         else
                         {
