@@ -30,20 +30,20 @@ namespace ZaldaRio.pro
         protected Repeater rpOtherYhjLst;
         protected ZaldaRio.Public.mainFooter footerCon;
 
-        public static string strWebTitle;
-        public static string strProTitle;
-        public static string strDiscription;
-        public static string strProPic;
-        public static string strPrice;
-        public static string strKucun;
-        public static string strBigId;
-        public static string strSmlid;
-        public static string strEndTime;
-        public static string strSjPhoto;
-        public static string strSjQQ;
-        public static string strViewShop;
+        public string strWebTitle;
+        public string strProTitle;
+        public string strDiscription;
+        public string strProPic;
+        public string strPrice;
+        public string strKucun;
+        public string strBigId;
+        public string strSmlid;
+        public string strEndTime;
+        public string strSjPhoto;
+        public string strSjQQ;
+        public string strViewShop;
 
-        public static string strFeng;
+        public string strFeng;
 
         System.Data.DataTable dt=null;
         System.Data.DataTable dt2 = null;
