@@ -281,6 +281,7 @@ namespace ZaldaRio.Tests
             Browser visitor = new Browser(site.BaseUrl) { Referer = b.Referer };
             visitor.Post("/publicBlock/msgSave.aspx", "ownerId", seller.id.ToString(), "msgTxt", "你好");
             Assert.Contains("请先登录！", visitor.Html);
+            Assert.Contains("请先登录！", new Browser(site.BaseUrl).Post("/publicBlock/msgSave.aspx", "ownerId", seller.id.ToString(), "msgTxt", "你好"));
             Assert.Equal(1, Int("select count(*) from da_shopBook where s_ownerId=@p0", seller.id));
 
             // a visitor who is not logged in is sent to the shop's static page

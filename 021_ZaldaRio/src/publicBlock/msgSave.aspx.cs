@@ -22,7 +22,7 @@ namespace ZaldaRio.publicBlock
         protected void saveMsg()
         {
             //跳转到当前页
-            string rutUrl = Request.UrlReferrer.ToString();
+            string rutUrl = Request.UrlReferrer != null ? Request.UrlReferrer.ToString() : "back";
             if (string.IsNullOrEmpty(gum.gumUser.getCookie("user")))
             {
                 ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn", JScript.getGumJs("请先登录！", "消息提示框", "back", "warning"));
