@@ -24,6 +24,7 @@ namespace ZaldaRio.Tests
             again.Get("/setup/siteInfoSet.aspx");
             again.Submit("Button1", "tbWebName", "x", "tbWebTitle", "x", "tbAdmUser", "other", "tbAdmPwd", "other");
             Assert.Contains("已经配制过了", again.Html);
+            Assert.Equal("3", again.Post("/setup/setConfig.aspx", "sServer", "127.0.0.1," + site.Db.Port, "sDatabase", "zaldario", "sUser", "sa", "sPwd", "sa").Trim());
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml;
+using System.Data.SqlClient;
 
 namespace ZaldaRio.setup
 {
@@ -26,13 +27,28 @@ namespace ZaldaRio.setup
         }
         protected string setConfigs()
         {
+            try
+            {
+                if (new PelnolorBll.configBll().checkIfexist(gum.GumCitySite.cityid) > 0)
+                {
+                    return "3";
+                }
+            }
+            catch
+            {
+            }
             strServer = Request["sServer"];
             strDatabase = Request["sDatabase"];
             strUser = Request["sUser"];
             strPwd = Request["sPwd"];
             if (!string.IsNullOrEmpty(strServer) && !string.IsNullOrEmpty(strDatabase) && !string.IsNullOrEmpty(strUser) && !string.IsNullOrEmpty(strPwd))
             {
-                strConStr = "server=" + strServer + ";database=" + strDatabase + ";uid=" + strUser + ";pwd=" + strPwd + "";
+                SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+                csb.DataSource = strServer;
+                csb.InitialCatalog = strDatabase;
+                csb.UserID = strUser;
+                csb.Password = strPwd;
+                strConStr = csb.ConnectionString;
                 string strpath = Server.MapPath("/") + "\\web.config";
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
