@@ -68,7 +68,7 @@ namespace ZaldaRio.shop1
             if (lewgum.Cookie.GetCookie("UFlag") != "true")
             {
                 Response.Status = "301 Moved Permanently";
-                Response.AddHeader("Location", "/" + getUid + "/");
+                Response.AddHeader("Location", "/" + HttpUtility.UrlEncode(getUid) + "/");
             }
 
             cfgMdl = gc2.getInfo();
@@ -126,13 +126,13 @@ namespace ZaldaRio.shop1
                         if (i == dt.Rows.Count - 1)
                         {
                             strbanner += "pics=pics+\"" + gum.publics.replaceStr(dt.Rows[i]["s_pic"].ToString()) + "\"\n";
-                            strbanner += "links=links+escape(\"" + dt.Rows[i]["s_linkUrl"] + "\")\n";
+                            strbanner += "links=links+escape(\"" + HttpUtility.JavaScriptStringEncode(dt.Rows[i]["s_linkUrl"].ToString()) + "\")\n";
                             strbanner += "texts=texts+\"\"\n";
                         }
                         else
                         {
                             strbanner += "pics=pics+\"" + gum.publics.replaceStr(dt.Rows[i]["s_pic"].ToString()) + "\"+\"|\"\n";
-                            strbanner += "links=links+escape(\"" + dt.Rows[i]["s_linkUrl"] + "\")+\"|\"\n";
+                            strbanner += "links=links+escape(\"" + HttpUtility.JavaScriptStringEncode(dt.Rows[i]["s_linkUrl"].ToString()) + "\")+\"|\"\n";
                             strbanner += "texts=texts+\"\"+\"|\"\n";
                         }
                     }
