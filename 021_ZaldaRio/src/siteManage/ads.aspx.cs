@@ -220,6 +220,9 @@ namespace ZaldaRio.siteManage
                 }
                 if (adml.title != "无" && adml.link != "无")
                 {
+                    adsMdl oldAds = abl.getAds(adml.id);
+                    strOldPic = oldAds.pic;
+                    strOldPic2 = oldAds.pic2;
                    
                     if (string.IsNullOrEmpty(aPicPath))
                     {
