@@ -252,6 +252,9 @@ namespace ZaldaRio.siteManage
                 try
                 {
                     bmdl.id = int.Parse(hfdid.Value);
+                    BannerMdl oldMdl = bbll.getInfo(bmdl.id);
+                    oldPicPath = oldMdl.pic;
+                    oldPicPath2 = oldMdl.pic2;
                 }
                 catch
                 {
