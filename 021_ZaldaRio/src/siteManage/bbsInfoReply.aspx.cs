@@ -14,8 +14,8 @@ namespace ZaldaRio.siteManage
         bbsInfoBll bsifBll = new bbsInfoBll();
         CommonClass cc = new CommonClass();
         DataTable dt = null;
-        protected static int id = 0;
-        protected static string user = "";
+        protected int id = 0;
+        protected string user = "";
 
         protected void Page_Load(object sender, EventArgs e)
         {
