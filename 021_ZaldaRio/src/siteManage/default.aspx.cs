@@ -43,6 +43,7 @@ namespace ZaldaRio.siteManage
             try
             {
                 yVNum = Session["Vnumber"].ToString();
+                Session.Remove("Vnumber");
             }
             catch
             { 
