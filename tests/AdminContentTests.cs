@@ -433,6 +433,11 @@ namespace ZaldaRio.Tests
             int pro = ProductOf(m, "碎花连衣裙", "0"), refused = ProductOf(m, "仿冒手袋", "0");
             Browser b = site.Admin();
             b.Get("/siteManage/getProAdmin.aspx?id=" + refused + "&action=shenghe");
+            b.SetCookie("MFlag", "");                                                 // the login ran out while the form was open
+            b.Submit("Button2", "passOrclose", "rbNotPassTsk", "tbWhyNotPass", "图片不实");
+            Assert.Equal("0", Value("select p_online from da_pro where p_id=@p0", refused));
+            b.SetCookie("MFlag", "true");
+            b.Get("/siteManage/getProAdmin.aspx?id=" + refused + "&action=shenghe");
             b.Submit("Button2", "passOrclose", "rbNotPassTsk", "tbWhyNotPass", "图片不实");
             Assert.Contains("操作成功。", b.Html);
             Assert.Equal("2", Value("select p_online from da_pro where p_id=@p0", refused));

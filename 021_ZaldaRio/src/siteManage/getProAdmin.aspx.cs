@@ -40,9 +40,9 @@ namespace ZaldaRio.siteManage
         protected static string intType = "allgetPro";
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 this.getClasslist();
                 this.delData();
                 this.getShenhe();
