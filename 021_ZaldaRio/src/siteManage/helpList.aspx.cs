@@ -27,7 +27,11 @@ namespace ZaldaRio.siteManage
         PelnolorBll.qnNavBll qnvBll = new PelnolorBll.qnNavBll();//新增链接实例
 
 
-        protected static int Classid = 0;
+        protected int Classid
+        {
+            get { return ViewState["Classid"] == null ? 0 : (int)ViewState["Classid"]; }
+            set { ViewState["Classid"] = value; }
+        }
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -96,6 +100,7 @@ namespace ZaldaRio.siteManage
             }
             else
             {
+                ViewState["searchKeys"] = tbSearch.Text;
                 dt = hifbll.getList(strGetKeys,Classid);
                 if (dt.Rows.Count > 0)
                 {
@@ -124,11 +129,18 @@ namespace ZaldaRio.siteManage
 
         protected void Button2_Click(object sender, EventArgs e)
         {
+            ViewState.Remove("searchKeys");
             getClasslist();
         }
 
         protected void AspNetPager1_PageChanged(object sender, EventArgs e)
         {
+            if (ViewState["searchKeys"] != null)
+            {
+                tbSearch.Text = (string)ViewState["searchKeys"];
+                Button1_Click(sender, e);
+                return;
+            }
             getClasslist();
         }
 
