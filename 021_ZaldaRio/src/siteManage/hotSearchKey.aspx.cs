@@ -191,7 +191,7 @@ namespace ZaldaRio.siteManage
                 if (result > 0)
                 {
                     ///////清空数据表
-                    switch (strPage) { 
+                    switch (hskMdl.strPage) { 
                         case "首页时尚女装":
                             PelnolorBll.hotSearchKeyBll.dtIndex = new DataTable();;
                             break;
