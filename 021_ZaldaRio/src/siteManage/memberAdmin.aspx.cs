@@ -18,7 +18,7 @@ namespace ZaldaRio.siteManage
         CommonClass cc = new CommonClass();
         System.Data.DataTable dt = null;
         protected string strClear = "no";
-        protected static string strKey = "";
+        protected string strKey = "";
         configMdl cfgMdl = new configMdl();
         gum.GumCitySite2 gc2 = new gum.GumCitySite2();
         shopBookBll sbBll = new shopBookBll();
@@ -38,6 +38,10 @@ namespace ZaldaRio.siteManage
                 getIfLock();
                 getTuijian();
                 makehtml();
+            }
+            else
+            {
+                strKey = ViewState["strKey"] as string ?? "";
             }
         }
         public void getClasslist()
@@ -65,6 +69,7 @@ namespace ZaldaRio.siteManage
                 ltrMmber.Text = gum.gumUser.getInfo(strId, "memberName");
                 hfdMid.Value = strId;
             }
+            ViewState["strKey"] = strKey;
             if (strKey != "")
             {
                 dt = mbBll.getList(strKey);
