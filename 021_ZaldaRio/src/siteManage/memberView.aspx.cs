@@ -16,9 +16,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getInfo();
                 getIfLock();
             }
@@ -44,7 +44,7 @@ namespace ZaldaRio.siteManage
             }
             else
             {
-                ltrUser.Text += " <a href=\"?action=login&id=" + id + "&uname=" + mbMdl.userName + "&uMny=" + mbMdl.mmoney + "\" target=\"_blank\">以该会员名义登录</a>";
+                ltrUser.Text += " <a href=\"?action=login&id=" + id + "&uname=" + Server.UrlEncode(mbMdl.userName) + "&uMny=" + mbMdl.mmoney + "\" target=\"_blank\">以该会员名义登录</a>";
             }
             ltrSex.Text = gum.gumUser.blOption(mbMdl.sex, "sex");
             ltrRealName.Text = mbMdl.realName;
@@ -69,11 +69,11 @@ namespace ZaldaRio.siteManage
             ltrInSchoolDate.Text = mbMdl.shopKeywords;
             ltrJobInfo.Text = mbMdl.shopDiscription;
             ltrState.Text = gum.gumUser.blOption(mbMdl.ifLock, "iflock") + " &nbsp;操作：" + getLockState(mbMdl.ifLock.ToString(), id.ToString());
-            ltrCainen.Text = mbMdl.strShopGgao;
+            ltrCainen.Text = Server.HtmlEncode(mbMdl.strShopGgao);
             ltrSchool.Text = mbMdl.cmyShortName;
 
             #region 强制性登录
-            if (Request["action"] == "login")
+            if (Request["action"] == "login" && lewgum.Cookie.GetCookie("MManager") != "admin")
             {
                 string id2 = id.ToString();
                 string uname = mbMdl.userName;
