@@ -171,6 +171,7 @@ namespace ZaldaRio.siteManage
             }
             else
             {
+                ViewState["searchKey"] = tbSearch.Text;
                 dt = niBll.getList(keystr, Classid);
                 if (dt.Rows.Count > 0)
                 {
@@ -196,12 +197,19 @@ namespace ZaldaRio.siteManage
 
         protected void Button2_Click(object sender, EventArgs e)
         {
+            ViewState.Remove("searchKey");
             getClasslist();
         }
 
         protected void AspNetPager1_PageChanged(object sender, EventArgs e)
         {
-            getClasslist();
+            if (ViewState["searchKey"] != null)
+            {
+                tbSearch.Text = (string)ViewState["searchKey"];
+                Button1_Click(sender, e);
+            }
+            else
+                getClasslist();
         }
 
         protected void CheckBox1_CheckedChanged(object sender, System.EventArgs e)
@@ -226,6 +234,11 @@ namespace ZaldaRio.siteManage
         {
             if (Request["action"] == "delpro")
             {
+                if (lewgum.Cookie.GetCookie("MManager") == "admin")
+                {
+                    JScript.AlertBack("抱歉，测试帐号不可以修改");
+                    Response.End();
+                }
                 string oraID = Request["delId"];
                 int ret = niBll.delete(oraID);
                 if (ret > 0)
