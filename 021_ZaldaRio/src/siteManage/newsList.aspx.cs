@@ -29,7 +29,7 @@ namespace ZaldaRio.siteManage
         private PelnolorBll.qnNavBll qnvBll = new PelnolorBll.qnNavBll();//导航类业务逻辑层
 
 
-        protected static int Classid = 0;
+        protected int Classid = 0;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -83,6 +83,7 @@ namespace ZaldaRio.siteManage
 
         protected void Button1_Click(object sender, EventArgs e)
         {
+            int.TryParse(Request["classId"], out Classid);
             string schContent = cc.FunStr(tbSearch.Text);
             if (schContent == "无")
             {
@@ -118,12 +119,16 @@ namespace ZaldaRio.siteManage
 
         protected void Button2_Click(object sender, EventArgs e)
         {
+            tbSearch.Text = "";
             getClasslist();
         }
 
         protected void AspNetPager1_PageChanged(object sender, EventArgs e)
         {
-            getClasslist();
+            if (cc.FunStr(tbSearch.Text) != "无")
+                Button1_Click(sender, e);
+            else
+                getClasslist();
         }
 
         protected void CheckBox1_CheckedChanged(object sender, EventArgs e)
@@ -215,6 +220,7 @@ namespace ZaldaRio.siteManage
                     {
                         #region 变量
                         txt1 = "";
+                        strKeyWords = "";
                         string categoryTitle = "";
                         string strBottomText = "";
                         string classTitleAndUrl = "";
