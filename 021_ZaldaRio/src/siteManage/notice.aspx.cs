@@ -61,6 +61,7 @@ namespace ZaldaRio.siteManage
         /// <param name="e"></param>
         protected void Button1_Click(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             nMdl.txt = cc.FunStrText(tbNote.Text);
             if (lewgum.Cookie.GetCookie("MManager") == "admin")
             {
@@ -69,6 +70,11 @@ namespace ZaldaRio.siteManage
             }
             else
             {
+                if (lewgum.Cookie.GetCookie("MManager") != "lewgum" && lewgum.Cookie.GetCookie("MManager") != "master")
+                {
+                    JScript.AlertBack("非法访问！");
+                    Response.End();
+                }
                 if (rbYes.Checked)
                     nMdl.scroll = true;
                 else
