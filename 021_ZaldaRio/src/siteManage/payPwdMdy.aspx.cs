@@ -17,7 +17,7 @@ namespace ZaldaRio.siteManage
             if (!IsPostBack)
             {
                 gum.CheckLogin.CheckManagerLogin();
-                ltrManager.Text = Request["manager"];
+                ltrManager.Text = HttpUtility.HtmlEncode(Request["manager"]);
                 hfdId.Value = Request["id"];
             }
         }
