@@ -15,8 +15,8 @@ namespace ZaldaRio.siteManage
     {
         tixianBll txBll = new tixianBll();
         CommonClass cc = new CommonClass();
-        protected static string strKey = "";
-        protected static string strKey2 = "all";
+        protected string strKey = "";
+        protected string strKey2 = "all";
         private DataTable dt = null;
         protected string strClear = "no";
         protected void Page_Load(object sender, EventArgs e)
@@ -26,6 +26,11 @@ namespace ZaldaRio.siteManage
                 CheckLogin.CheckManagerLogin();
                 huibao();
                 getClasslist();
+            }
+            else
+            {
+                strKey = ViewState["strKey"] as string ?? "";
+                strKey2 = ViewState["strKey2"] as string ?? "all";
             }
         }
         /// <summary>
@@ -40,6 +45,8 @@ namespace ZaldaRio.siteManage
                     strKey2 = Request["action"];
                 }
             }
+            ViewState["strKey"] = strKey;
+            ViewState["strKey2"] = strKey2;
             if (strKey != "")
             {
                 dt = txBll.getList(strKey);
