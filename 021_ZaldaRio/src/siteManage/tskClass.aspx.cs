@@ -19,13 +19,13 @@ namespace ZaldaRio.siteManage
         System.Data.DataTable dt2 = null;
         public static string _bigId
         {
-            get;
-            set;
+            get { return HttpContext.Current.Session["tskClass_bigId"] as string; }
+            set { HttpContext.Current.Session["tskClass_bigId"] = value; }
         }
         public static string _smlid
         {
-            get;
-            set;
+            get { return HttpContext.Current.Session["tskClass_smlid"] as string; }
+            set { HttpContext.Current.Session["tskClass_smlid"] = value; }
         }
         protected void Page_Load(object sender, EventArgs e)
         {
