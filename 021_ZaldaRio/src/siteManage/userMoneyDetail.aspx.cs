@@ -14,11 +14,14 @@ namespace ZaldaRio.siteManage
         PelnolorBll.moneyDetailBll mdBll = new PelnolorBll.moneyDetailBll();
         CommonClass cc = new CommonClass();//公共方法实例
         DataTable dt = null;
-        protected static int id= 0;//当前用户ID
-        protected static string user = "";//当前用户名
-        protected static string strKeys = "";//当前搜索关键字
+        protected int id= 0;//当前用户ID
+        protected string user = "";//当前用户名
+        protected string strKeys = "";//当前搜索关键字
         protected void Page_Load(object sender, EventArgs e)
         {
+            id = ViewState["id"] == null ? 0 : (int)ViewState["id"];
+            user = ViewState["user"] as string ?? "";
+            strKeys = ViewState["strKeys"] as string ?? "";
             if (!IsPostBack)
             {
                 gum.CheckLogin.CheckManagerLogin();
@@ -67,7 +70,10 @@ namespace ZaldaRio.siteManage
                     }
                 }
             }
-           ltrUser.Text = user;
+           ltrUser.Text = HttpUtility.HtmlEncode(user);
+           ViewState["id"] = id;
+           ViewState["user"] = user;
+           ViewState["strKeys"] = strKeys;
            if (string.IsNullOrEmpty(strKeys))
            {
                dt = mdBll.getLst(id);
