@@ -79,7 +79,13 @@ namespace ZaldaRio.user
             asMdl.link2 = tbLinks.Text;
             asMdl.title = cc.FunStr(tbAdsName.Text);
             int intId = int.Parse(hfdId.Value);
-            string strOldPic2 = hdfPic.Value;
+            BririRia.adsMdl oldMdl = asBll.getAds(intId);
+            if (intUsId != oldMdl.intUsid)
+            {
+                JScript.AlertBack("抱歉，您没有权限修改此广告！");
+                Response.End();
+            }
+            string strOldPic2 = oldMdl.pic2;
             string strNewPic2 = FileUpload1.PostedFile.FileName;
             string strPic = "";
 
