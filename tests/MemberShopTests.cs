@@ -260,7 +260,7 @@ namespace ZaldaRio.Tests
         }
 
         [Fact]
-        public void ProductFieldsAreReadFromTheAddressTheMemberGives()
+        public void ProductAddressOnThisMachineIsNotRead()
         {
             int port = Database.FreePort();
             HttpListener listener = new HttpListener();
@@ -268,27 +268,14 @@ namespace ZaldaRio.Tests
             listener.Start();
             try
             {
-                Task serve = Task.Run(() =>
-                {
-                    HttpListenerContext c = listener.GetContext();
-                    byte[] page = Encoding.GetEncoding("GB2312").GetBytes("<html><head><title>佳能相机EOS-淘宝网</title></head><body>\n"
-                        + "<strong id=\"J_StrPrice\" >2999.00</strong>\n<strong class=\"tb-price\" id=\"J_SpanLimitProm\">2599.00</strong>\n"
-                        + "<span id=\"J_SpanStock\" class=\"tb-count\">88</span>\n<em class=\"J_TDealCount\">120</em>\n"
-                        + "<img id=\"J_ImgBooth\" src=\"http://img.example.com/pic_310x310.jpg\"  data-hasZoom=\"700\" />\n</body></html>");
-                    c.Response.ContentType = "text/html; charset=gb2312";
-                    c.Response.OutputStream.Write(page, 0, page.Length);
-                    c.Response.Close();
-                });
+                Task<HttpListenerContext> asked = listener.GetContextAsync();
                 Browser b = site.Member(site.NewMember("pget1"));
                 b.Get("/user/adsProAdd.aspx");
                 b.Submit("btnGet", "tbProAddress", "http://127.0.0.1:" + port + "/item.htm");
-                serve.Wait(10000);
-                Assert.Contains("value=\"佳能相机EOS\" name=\"tbTitle\"", b.Html);
-                Assert.Contains("value=\"2999.00\" name=\"tbYuanjia\"", b.Html);
-                Assert.Contains("value=\"2599.00\" name=\"tbYhjia\"", b.Html);
-                Assert.Contains("value=\"88\" name=\"tbKucun\"", b.Html);
-                Assert.Contains("value=\"120\" name=\"tbSells\"", b.Html);
-                Assert.Contains("value=\"http://img.example.com/pic\" name=\"tbPicAddress\"", b.Html);
+                Assert.Contains("商品地址无效！", b.Html);
+                Assert.False(asked.Wait(1000));
+                b.Submit("btnGet", "tbProAddress", "/etc/hostname");
+                Assert.Contains("商品地址无效！", b.Html);
             }
             finally { listener.Close(); }
         }

@@ -135,6 +135,7 @@ namespace ZaldaRio.user
             catch
             {
                 Page.ClientScript.RegisterStartupScript(GetType(), "ErrReturn", JScript.getGumJs("格式错误！", "消息提示框", "back", "warning"));                
+                return;
             }
             #endregion
 
@@ -214,9 +215,43 @@ namespace ZaldaRio.user
            }           
         }
 
+        /// <summary>
+        /// 仅允许指向公网主机的 http/https 地址
+        /// </summary>
+        private static bool isPublicHttpUrl(string strUrl)
+        {
+            Uri uri;
+            if (!Uri.TryCreate(strUrl, UriKind.Absolute, out uri)) return false;
+            if (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps) return false;
+            System.Net.IPAddress[] ips;
+            try { ips = System.Net.Dns.GetHostAddresses(uri.DnsSafeHost); }
+            catch { return false; }
+            if (ips.Length == 0) return false;
+            foreach (System.Net.IPAddress ip in ips)
+            {
+                if (System.Net.IPAddress.IsLoopback(ip)) return false;
+                byte[] b = ip.GetAddressBytes();
+                if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                {
+                    if (b[0] == 0 || b[0] == 10 || b[0] == 127 || (b[0] == 169 && b[1] == 254) || (b[0] == 172 && b[1] >= 16 && b[1] <= 31) || (b[0] == 192 && b[1] == 168)) return false;
+                }
+                else
+                {
+                    if (ip.IsIPv6LinkLocal || ip.IsIPv6SiteLocal || (b[0] & 0xfe) == 0xfc || ip.Equals(System.Net.IPAddress.IPv6Any)) return false;
+                    if (b[10] == 0xff && b[11] == 0xff && b[0] == 0 && b[1] == 0 && b[2] == 0 && b[3] == 0 && b[4] == 0 && b[5] == 0 && b[6] == 0 && b[7] == 0 && b[8] == 0 && b[9] == 0) return false;
+                }
+            }
+            return true;
+        }
+
         protected void btnGet_Click(object sender, EventArgs e)
         {
             string strUrladdress = tbProAddress.Text.Trim();
+            if (!string.IsNullOrEmpty(strUrladdress) && !isPublicHttpUrl(strUrladdress))
+            {
+                Page.ClientScript.RegisterStartupScript(GetType(), "ErrReturn", JScript.getGumJs("商品地址无效！", "消息提示框", "back", "warning"));
+                return;
+            }
             if (!string.IsNullOrEmpty(strUrladdress))
             {
                 string strProInfo = SYRATOR.files.Read_File2(strUrladdress);
