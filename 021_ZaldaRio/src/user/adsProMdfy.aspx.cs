@@ -135,6 +135,11 @@ namespace ZaldaRio.user
             try
             {
                 ipid = int.Parse(hfdid.Value);
+                if (pBll.count(ipid, int.Parse(gum.gumUser.getCookie("usid"))) <= 0 || pBll.getInfo(ipid).chrOnline == '1')
+                {
+                    JScript.AlertBack("操作有误！");
+                    Response.End();
+                }
             }
             catch
             {
@@ -173,11 +178,17 @@ namespace ZaldaRio.user
             catch
             {
                 ClientScript.RegisterStartupScript(GetType(), "ErrReturn", JScript.getGumJs("格式错误！", "消息提示框", "back", "warning"));
+                return;
             }
             pmdl.fltShengwai = 0;
             pmdl.fltShennui = 0;
             string strNames = fiupModify.PostedFile.FileName;
-            string strOld = hfoldPic.Value;
+            if (!string.IsNullOrEmpty(strNames) && gum.gumUser.getInfo(gum.gumUser.getCookie("usid"), "canAddAdsPro") != "True")
+            {
+                JScript.AlertBack("操作有误！");
+                Response.End();
+            }
+            string strOld = pBll.getInfo(ipid).strImg;
             if (!string.IsNullOrEmpty(strNames))
             {
                 pmdl.strImg = upfile.upZdyFile(strNames, "pro" + gum.gumUser.getCookie("usid"));
