@@ -280,6 +280,7 @@ namespace ZaldaRio.Tests
             Assert.Equal(m.id + "|1|客户公司", Value("select m_usid||'|'||m_shangjia||'|'||m_cmyName from da_member where m_userName='cust1new'"));
             Assert.Equal(20 - fee, Convert.ToDouble(site.Db.Scalar("select m_money from da_member where m_id=@p0", m.id)));
             Assert.Equal("开设新会员", Value("select m_info from da_moneyDetail where m_userId=@p0", m.id));
+            Assert.Equal(fee, Convert.ToDouble(site.Db.Scalar("select m_money from da_moneyDetail where m_userId=@p0", m.id)));
             Assert.Contains(site.Mails(), x => x.Contains("X-Envelope-To: <cust1new@example.com>"));
             Assert.True(LogsIn("cust1new", "cust123"));
             b.Get("/user/myCustomer.aspx");

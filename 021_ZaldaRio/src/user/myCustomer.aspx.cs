@@ -191,7 +191,7 @@ namespace ZaldaRio.user
                         mdMdl.blType = false;
                         mdMdl.info = "开设新会员";
                         mdMdl.maker = gum.gumUser.getCookie("user");
-                        mdMdl.money = fltNewMoney;
+                        mdMdl.money = fltNedDay;
                         mdMdl.userId = mbMdl.musid;
                         mdBll.insert(mdMdl);
                     }
