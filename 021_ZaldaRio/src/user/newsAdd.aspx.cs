@@ -123,6 +123,7 @@ namespace ZaldaRio.user
             {
                 ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn",
                                             JScript.getGumJs("请选择分类！", "消息提示框", "back", "warning"));
+                return;
             }
             nsMdl.cityid = 1;
             nsMdl.adder = cc.FunStr(tbAdder.Text);
@@ -136,6 +137,7 @@ namespace ZaldaRio.user
             {
                 ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn",
                                             JScript.getGumJs("操作超时！", "消息提示框", "back", "warning"));
+                return;
             }
             nsMdl.ifonline = 1; //上线
             nsMdl.ifRed = false;  //飘红
