@@ -160,7 +160,11 @@ namespace ZaldaRio.user
 
             //////图片判断
             string upfilePath = fiupModify.PostedFile.FileName;
-            string oldPicPath = hfoldPic.Value;
+            string oldPicPath = "";
+            if (btnOk.Text == "修改" && saBll.count(int.Parse(gum.gumUser.getCookie("usid")), int.Parse(hfdId.Value)) > 0)
+            {
+                oldPicPath = saBll.getInfo(int.Parse(hfdId.Value)).pic;
+            }
 
             if (!string.IsNullOrEmpty(upfilePath))
             {
@@ -180,7 +184,7 @@ namespace ZaldaRio.user
             if (btnOk.Text == "修改")
             {
                 int id = int.Parse(hfdId.Value);
-                x = saBll.modify(saMdl, id);
+                if (saBll.count(saMdl.userId, id) > 0) { x = saBll.modify(saMdl, id); }
             }
             else
             {
