@@ -131,7 +131,10 @@ namespace ZaldaRio.user
             if (btnOk.Text == "修改")
             {
                 int _id = int.Parse(hfdId.Value);
-                _info = slBll.modify(slMdl, _id);
+                if (slBll.count(slMdl.userId, _id) > 0)
+                {
+                    _info = slBll.modify(slMdl, _id);
+                }
             }
             else
             {
