@@ -132,7 +132,7 @@ namespace ZaldaRio.user
                 mbMdl.shangjia = false;
             }
             string str = fiupModify.PostedFile.FileName;
-            string oldpic = hfoldPic.Value;
+            string oldpic = mbBll.getInfo(userId).shopBnr;
             if (!string.IsNullOrEmpty(str))
             {
                 mbMdl.shopBnr = upfile.upZdyFile(str, "shopTopBanner");
