@@ -145,7 +145,10 @@ namespace ZaldaRio.user
             if (btnOk.Text == "修改")
             {
                 int id = Int32.Parse(hfdId.Value);
-                result = spKBll.modify(spkMdl, id);
+                if (spKBll.count(spkMdl.userId, id) > 0)//count>0：拥有权限; count<1: 不存在或无权限
+                {
+                    result = spKBll.modify(spkMdl, id);
+                }
             }
             else
             {
