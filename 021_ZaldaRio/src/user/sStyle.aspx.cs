@@ -411,7 +411,7 @@ namespace ZaldaRio.user
                         strRead = strRead.Replace("{#strlogo}", strLogo);
                         strRead = strRead.Replace("{#shopId}", userId.ToString());
                         strRead = strRead.Replace("{#banner}", strbanner);
-                        strRead = strRead.Replace("{#shopGongGao}", _shopGongGao);
+                        strRead = strRead.Replace("{#shopGongGao}", HttpUtility.HtmlEncode(_shopGongGao));
                         strRead = strRead.Replace("{#rxPaihanLst}", _paiHanglst);
                         strRead = strRead.Replace("{#BaobLst}", _bookLst);
                         strRead = strRead.Replace("{#newsLst}", _msgLst);
