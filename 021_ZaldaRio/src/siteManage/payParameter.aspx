@@ -101,7 +101,6 @@
                     <asp:TemplateField HeaderText="密钥">
                         <EditItemTemplate>
                             <asp:TextBox ID="newPwd" runat="server" TextMode="Password" Text="" ToolTip="不改请留空"></asp:TextBox>
-                            <asp:HiddenField ID="oldPwd" runat="server" Value='<%# Bind("p_payPwd") %>' />
                         </EditItemTemplate>
                         <ItemTemplate>
                             <asp:Label ID="Label1" runat="server" Text='<%# getInfo(Eval("p_payPwd").ToString()) %>'></asp:Label>
