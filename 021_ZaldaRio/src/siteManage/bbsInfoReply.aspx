@@ -39,7 +39,7 @@
                                 <a href="memberView.aspx?id=<%# Eval("b_usid") %>"><%# Eval("m_userName") %></a>
                             </td>
                             <td>
-                                <%# Eval("b_content") %>
+                                <%# HttpUtility.HtmlEncode(Eval("b_content").ToString()) %>
                             </td>
                             <td>
                                <a href="?sid=<%# Eval("b_id") %>&action=shenghe&id=<%= HttpUtility.UrlEncode(Request["id"]) %>" onclick="return confirm('确认操作吗？')"> <%# gum.publics.getState(Eval("b_online").ToString(), "online", "") %> </a>
