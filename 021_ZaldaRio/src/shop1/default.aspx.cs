@@ -96,7 +96,7 @@ namespace ZaldaRio.shop1
                     ltrGgao.Text = "热烈欢迎您光临我的店铺，我们将热忱为您服务！";
                 }
                 else {
-                    ltrGgao.Text = mbMdl.strShopGgao;
+                    ltrGgao.Text = HttpUtility.HtmlEncode(mbMdl.strShopGgao);
                 }
 
 

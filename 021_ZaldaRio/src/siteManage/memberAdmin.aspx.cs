@@ -708,7 +708,7 @@ namespace ZaldaRio.siteManage
                             strLoginfo = strLoginfo.Replace("{#strlogo}", strLogo);
                             strLoginfo = strLoginfo.Replace("{#shopId}", id.ToString());
                             strLoginfo = strLoginfo.Replace("{#banner}", strbanner);
-                            strLoginfo = strLoginfo.Replace("{#shopGongGao}", strShopGongGao);
+                            strLoginfo = strLoginfo.Replace("{#shopGongGao}", HttpUtility.HtmlEncode(strShopGongGao));
                             strLoginfo = strLoginfo.Replace("{#rxPaihanLst}", strRxProLst);
                             strLoginfo = strLoginfo.Replace("{#BaobLst}", strbaobLst);
                             strLoginfo = strLoginfo.Replace("{#newsLst}", strNewsLst);
