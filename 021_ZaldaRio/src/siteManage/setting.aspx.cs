@@ -128,7 +128,7 @@ namespace ZaldaRio.siteManage
             cml.WebTitle = cc.FunStr(tbWebTitle.Text);
             cml.strYhjVideo = tbYhjVideo.Text;
             string strFileName = fiupModify.PostedFile.FileName;
-            string oldPic = hfoldPic.Value;
+            string oldPic = cbl.getInfo().WebSiteLogo;
             string newPic = "";
             if (String.IsNullOrEmpty(strFileName))
             {

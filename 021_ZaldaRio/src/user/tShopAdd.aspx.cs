@@ -173,7 +173,7 @@ namespace ZaldaRio.user
             tspMdl.strTitle = cc.FunStr(tbTitle.Text);
             tspMdl.strLink = tbShortTitle.Text;
             tspMdl.strShopInfo = cc.FunStr(source.Text);
-            string img = this.hfdImg.Value;
+            string img = string.IsNullOrEmpty(hfdid.Value) ? "" : tspBll.getInfo(int.Parse(hfdid.Value)).strShopImg;
             string id = hfdid.Value;
 
             if (!string.IsNullOrEmpty(id)) tspMdl.id = int.Parse(id);

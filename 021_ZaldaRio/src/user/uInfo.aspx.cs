@@ -167,7 +167,7 @@ namespace ZaldaRio.user
         {
             //////图片判断
             string upfilePath = fiupModify.PostedFile.FileName;
-            string oldPicPath = hfoldPic.Value;
+            string oldPicPath = mbBll.getInfo(int.Parse(gum.gumUser.getCookie("usid"))).photo;
 
             if (!string.IsNullOrEmpty(upfilePath))
             {
