@@ -26,9 +26,9 @@ namespace ZaldaRio.siteManage
         PelnolorBll.helpInfoClassBll hicBll = new PelnolorBll.helpInfoClassBll();
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!Page.IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 pgLoad();
                 GetNewsClassData();
                 ifadd();

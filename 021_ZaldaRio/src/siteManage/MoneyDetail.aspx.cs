@@ -22,9 +22,9 @@ namespace ZaldaRio.siteManage
         DataTable dt = null;
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getInfo();
                 delete();
             }

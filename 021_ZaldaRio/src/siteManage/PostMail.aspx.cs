@@ -19,9 +19,9 @@ namespace ZaldaRio.siteManage
         Mail ml = new Mail();
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 getInfo();
                 if (lewgum.Cookie.GetCookie("MManager") == "admin")
                 {

@@ -23,9 +23,9 @@ namespace ZaldaRio.siteManage
         DataTable dt = null;
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 getClass();
                 dataBinder();
                 showAdd();               

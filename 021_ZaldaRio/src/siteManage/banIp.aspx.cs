@@ -23,9 +23,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
 
                 GetData();
             }

@@ -25,9 +25,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
 
                 dataBinder();
                 showPnl();

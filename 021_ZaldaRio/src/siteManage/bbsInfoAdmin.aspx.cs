@@ -27,9 +27,9 @@ namespace ZaldaRio.siteManage
         PelnolorBll.bbsInfoBll bioBll = new PelnolorBll.bbsInfoBll();
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getShenghe();
                 getInfo();
                 getClasslist();

@@ -32,9 +32,9 @@ namespace ZaldaRio.siteManage
         protected Literal ltrNonews;
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 getShenghe();
                 getInfo();
                 getClasslist();

@@ -16,9 +16,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
 
                 string user = Request["user"];
                 string id = Request["id"];

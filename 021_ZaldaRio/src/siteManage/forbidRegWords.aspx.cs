@@ -18,9 +18,9 @@ namespace ZaldaRio.siteManage
         CommonClass cc = new CommonClass();
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getInfo();
             }
         }

@@ -21,9 +21,9 @@ namespace ZaldaRio.siteManage
         DataTable dt = null;
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 linkDataBind();
                 ifshow();
             }

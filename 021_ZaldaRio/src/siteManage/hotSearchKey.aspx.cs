@@ -32,9 +32,9 @@ namespace ZaldaRio.siteManage
         CommonClass cc = new CommonClass();
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!Page.IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getData();
             }
         }

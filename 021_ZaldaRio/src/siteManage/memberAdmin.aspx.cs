@@ -29,9 +29,9 @@ namespace ZaldaRio.siteManage
         shopLinkBll slkBll = new shopLinkBll();
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 huibao();
                 getClasslist();
                 delData();

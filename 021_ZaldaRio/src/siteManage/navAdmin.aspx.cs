@@ -18,9 +18,9 @@ namespace ZaldaRio.siteManage
         public static string strPage = "";
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 dataBinder();
                 showPnl();
             }

@@ -41,9 +41,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, System.EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 getClasslist();
                 delData();
                 getShenhe();

@@ -38,9 +38,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!this.IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getData();
             }
         }

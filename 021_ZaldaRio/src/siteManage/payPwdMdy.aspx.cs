@@ -14,9 +14,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 ltrManager.Text = HttpUtility.HtmlEncode(Request["manager"]);
                 hfdId.Value = Request["id"];
             }

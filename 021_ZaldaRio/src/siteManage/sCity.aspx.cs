@@ -17,9 +17,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 if (lewgum.Cookie.GetCookie("MManager") != "lewgum")
                 {
                     Response.Redirect("/");

@@ -38,9 +38,9 @@ namespace ZaldaRio.siteManage
         protected Button Button1;
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getInfo();
             }
         }

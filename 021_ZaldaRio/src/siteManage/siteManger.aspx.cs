@@ -34,9 +34,9 @@ namespace ZaldaRio.siteManage
         DataTable dt = null;
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getData();
             }
         }

@@ -21,9 +21,9 @@ namespace ZaldaRio.siteManage
         protected string strClear = "no";
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 huibao();
                 getClasslist();
             }

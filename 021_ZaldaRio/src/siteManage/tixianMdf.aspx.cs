@@ -18,9 +18,9 @@ namespace ZaldaRio.siteManage
         CommonClass cc = new CommonClass();
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                CheckLogin.CheckManagerLogin();
                 getInfo();
             }
         }

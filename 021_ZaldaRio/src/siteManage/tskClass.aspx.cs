@@ -29,9 +29,9 @@ namespace ZaldaRio.siteManage
         }
         protected void Page_Load(object sender, EventArgs e)
         {
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 pgLoad();
                 //加载大分类
                 getBigClass();

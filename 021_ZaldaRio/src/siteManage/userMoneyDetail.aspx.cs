@@ -22,9 +22,9 @@ namespace ZaldaRio.siteManage
             id = ViewState["id"] == null ? 0 : (int)ViewState["id"];
             user = ViewState["user"] as string ?? "";
             strKeys = ViewState["strKeys"] as string ?? "";
+            gum.CheckLogin.CheckManagerLogin();
             if (!IsPostBack)
             {
-                gum.CheckLogin.CheckManagerLogin();
                 getInfo();
             }
         }
