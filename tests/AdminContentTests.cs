@@ -466,6 +466,7 @@ namespace ZaldaRio.Tests
             b.Submit("Button1", "tbSearch", "碎花");
             Assert.Contains("碎花连衣裙", b.Html);
             Assert.DoesNotContain("仿冒手袋", b.Html);
+            Assert.Contains("仿冒手袋", site.Admin().Get("/siteManage/getProAdmin.aspx"));    // another manager's list is not filtered
             b.Get("/siteManage/getProAdmin.aspx?action=delpro&delId=" + refused);
             Assert.Contains("删除成功！", b.Html);
             Assert.Equal("True", Value("select p_delete from da_pro where p_id=@p0", refused));

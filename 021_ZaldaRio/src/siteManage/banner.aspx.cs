@@ -21,7 +21,11 @@ namespace ZaldaRio.siteManage
         CommonClass cc = new CommonClass();
         DataTable dt = null;
 
-        public static string strPage = "";
+        public static string strPage
+        {
+            get { return HttpContext.Current.Session["banner_strPage"] as string; }
+            set { HttpContext.Current.Session["banner_strPage"] = value; }
+        }
 
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -36,8 +36,8 @@ namespace ZaldaRio.siteManage
         BririRia.configMdl cfgMdl = new BririRia.configMdl();
         PelnolorBll.hotSearchKeyBll hskBll = new PelnolorBll.hotSearchKeyBll();
         PelnolorBll.qnNavBll qnvBll = new PelnolorBll.qnNavBll();
-        protected static string strkey = "";
-        protected static string intType = "allgetPro";
+        protected string strkey = "";
+        protected string intType = "allgetPro";
         protected void Page_Load(object sender, EventArgs e)
         {
             CheckLogin.CheckManagerLogin();
@@ -47,6 +47,10 @@ namespace ZaldaRio.siteManage
                 this.delData();
                 this.getShenhe();
                 makehtml();
+            }
+            else
+            {
+                strkey = ViewState["strkey"] as string ?? "";
             }
         }
         protected void getInfo()
@@ -76,6 +80,7 @@ namespace ZaldaRio.siteManage
             {
                 intType = "Bigid," + BigClassid;
             }
+            ViewState["strkey"] = strkey;
             dt = pBll.getList(intType, strkey);
             if (dt.Rows.Count > 0)
             {

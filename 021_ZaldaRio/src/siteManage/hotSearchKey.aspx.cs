@@ -28,7 +28,11 @@ namespace ZaldaRio.siteManage
         PelnolorBll.hotSearchKeyBll hskBll = new PelnolorBll.hotSearchKeyBll();
         BririRia.hotSearchKeyMdl hskMdl = new BririRia.hotSearchKeyMdl();
         DataTable dt = null;
-        static public string strPage="";
+        static public string strPage
+        {
+            get { return HttpContext.Current.Session["hotSearchKey_strPage"] as string; }
+            set { HttpContext.Current.Session["hotSearchKey_strPage"] = value; }
+        }
         CommonClass cc = new CommonClass();
         protected void Page_Load(object sender, EventArgs e)
         {
