@@ -2,16 +2,16 @@
 # Starts the site on 127.0.0.1: builds what is not built, then the SQL Server stand-in, the SMTP stand-in,
 # fastcgi-mono-server4 for the site root and nginx in front of it. Ctrl-C stops them all.
 # Ports: PORT (web, 8080), SQLPORT (1433), SMTPPORT (25), FCGIPORT (9000); SMTPHOST (127.0.0.1).
-# Data (database, mail, nginx's files) in DATA (./data); the site root is SITE (021_ZaldaRio/src).
+# Data (database, mail, nginx's files) in DATA (./data); the site root is SITE (ZaldaRio/src).
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
-site=${SITE:-$root/021_ZaldaRio/src}
+site=${SITE:-$root/ZaldaRio/src}
 data=${DATA:-$root/data}
 run="$data/run"
 PORT=${PORT:-8080} SQLPORT=${SQLPORT:-1433} SMTPPORT=${SMTPPORT:-25} FCGIPORT=${FCGIPORT:-9000} SMTPHOST=${SMTPHOST:-127.0.0.1}
 mkdir -p "$run" "$data/mail"
 
-if [ ! -f "$root/021_ZaldaRio/src/bin/ZaldaRio.dll" ] || [ ! -f "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll" ] \
+if [ ! -f "$root/ZaldaRio/src/bin/ZaldaRio.dll" ] || [ ! -f "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll" ] \
    || [ ! -f "$root/stubs/Smtp/bin/Debug/net10.0/SmtpStandIn.dll" ]; then
   dotnet build "$root/ZaldaRio.slnx"
 fi

@@ -1,4 +1,4 @@
-// Stand-in for the SMTP server that gum's Mail class (018_gum/src/Mail.cs) sends through: the host set on
+// Stand-in for the SMTP server that gum's Mail class (gum/src/Mail.cs) sends through: the host set on
 // siteManage/PostMail.aspx, reached by System.Net.Mail.SmtpClient on port 25, with the account's user name and
 // password, without SSL. It listens on 127.0.0.1, takes every login, offers no STARTTLS (so nothing is
 // encrypted) and writes each message it receives (envelope and data) to its own file, so a run can read

@@ -4,7 +4,7 @@ namespace SqlServerStandIn;
 
 /// <summary>
 /// Turns the T-SQL this site writes into SQLite statements. It knows only the forms that
-/// 019_EvvoTo and setup/mssql.sql use: it is no general T-SQL engine.
+/// EvvoTo and setup/mssql.sql use: it is no general T-SQL engine.
 /// </summary>
 static class TSql
 {

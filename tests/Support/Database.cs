@@ -62,7 +62,7 @@ namespace ZaldaRio.Tests
 
         void LoadSchema()
         {
-            string sql = File.ReadAllText(Path.Combine(Root, "021_ZaldaRio/src/setup/mssql.sql"), Encoding.GetEncoding("GB2312"));
+            string sql = File.ReadAllText(Path.Combine(Root, "ZaldaRio/src/setup/mssql.sql"), Encoding.GetEncoding("GB2312"));
             using (SqlConnection con = new SqlConnection(ConnectionString))
             {
                 con.Open();

@@ -33,7 +33,7 @@ namespace ZaldaRio.Tests
             folder = Path.Combine(Path.GetTempPath(), "zaldario-site-" + Guid.NewGuid().ToString("N"));
             Root = Path.Combine(folder, "site");
             MailFolder = Path.Combine(folder, "mail");
-            Copy(Path.Combine(Database.Root, "021_ZaldaRio/src"), Root);
+            Copy(Path.Combine(Database.Root, "ZaldaRio/src"), Root);
             int sql = Database.FreePort(), fcgi = Database.FreePort(), web = Database.FreePort();
             start = Database.Start("bash", Database.Quote(Path.Combine(Database.Root, "start.sh")), Database.Root, "SITE", Root, "DATA", folder,
                 "PORT", web.ToString(), "SQLPORT", sql.ToString(), "SMTPPORT", "25", "FCGIPORT", fcgi.ToString(), "SMTPHOST", MailHost);
