@@ -28,6 +28,14 @@ namespace PelnolorBll
         }
 
         /// <summary>
+        /// 获取一个支付接口
+        /// </summary>
+        public payParameterMdl getInfo(int id)
+        {
+            return pptDal.getInfo(id);
+        }
+
+        /// <summary>
         /// 获取全部支付接口
         /// </summary>
         public DataTable getList()

@@ -85,7 +85,7 @@ namespace ZaldaRio.siteManage
             pptMdl.id = int.Parse(gdvManager.Rows[e.RowIndex].Cells[0].Text);
             pptMdl.payId = ((TextBox)gdvManager.Rows[e.RowIndex].Cells[2].FindControl("tbPyid")).Text;
             string pwdTxt = ((TextBox)gdvManager.Rows[e.RowIndex].Cells[3].FindControl("newPwd")).Text;
-            string oldPwd = pptBll.getList().Select("p_id=" + pptMdl.id)[0]["p_payPwd"].ToString();
+            string oldPwd = pptBll.getInfo(pptMdl.id).payPwd;
             CheckBox chkStatus = (CheckBox)gdvManager.Rows[e.RowIndex].Cells[4].Controls[0];
             pptMdl.myid = int.Parse(cc.isNumber(((TextBox)gdvManager.Rows[e.RowIndex].Cells[5].Controls[0]).Text, "排序"));
             pptMdl.pic = cc.FunStr(((TextBox)gdvManager.Rows[e.RowIndex].Cells[6].FindControl("tbPic")).Text);
