@@ -99,7 +99,8 @@ namespace ZaldaRio.user
             {
                 try
                 {
-                    int result = tmsBll.delete(Int32.Parse(Request["id"]));
+                    int msgid = Int32.Parse(Request["id"]);
+                    int result = dt.Select("t_id=" + msgid).Length > 0 ? tmsBll.delete(msgid) : 0;
                     if (result > 0)
                     {
                         ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn", JScript.getGumJs("删除成功！", "消息提示框", "", "alert"));
@@ -123,7 +124,7 @@ namespace ZaldaRio.user
                 {
                     int msgid = Int32.Parse(Request["hdnId"]);
                     string content = cc.FunStr(Request["slRply"]);
-                    if (tmsBll.reply(content, msgid) > 0)
+                    if (dt.Select("t_id=" + msgid).Length > 0 && tmsBll.reply(content, msgid) > 0)
                     {
                         ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn", JScript.getGumJs("回复成功！", "消息提示框", "", "alert"));
                         getInfo();
