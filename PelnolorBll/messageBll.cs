@@ -44,6 +44,20 @@ namespace PelnolorBll
         }
 
         /// <summary>
+        /// 批量删除用户自己的消息：只删除属于用户usid的strType（inBox、outBox）中的消息，id以逗号隔开
+        /// </summary>
+        public int delete(string id, int usid, string strType)
+        {
+            string strIds = "";
+            foreach (string part in (id ?? "").Split(','))
+            {
+                int intId;
+                if (int.TryParse(part, out intId) && msgDal.count(usid, intId, strType) > 0) strIds += intId + ",";
+            }
+            return msgDal.delete(strIds);
+        }
+
+        /// <summary>
         /// 获取消息内容
         /// </summary>
         public messageMdl getInfo(int id)

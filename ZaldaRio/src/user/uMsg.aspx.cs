@@ -47,8 +47,7 @@ namespace ZaldaRio.user
             string strAction = Request["action"];
             if (strAction == "delpro")
             {
-                string delID = Request["delId"];
-                int dNum = msgBll.delete(delID);
+                int dNum = msgBll.delete(Request["delId"], liuUserId, "inBox");
 
                 if (dNum > 0)
                 {

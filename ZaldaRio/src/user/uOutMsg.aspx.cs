@@ -64,8 +64,7 @@ namespace ZaldaRio.user
             if (strAction == "delpro")
             {
 
-                string delId = Request["delId"];
-                int x = msgBll.delete(delId);
+                int x = msgBll.delete(Request["delId"], iduser, "outBox");
                 if (x > 0)
                 {
                     ClientScript.RegisterStartupScript(this.GetType(), "ErrReturn", JScript.getGumJs("删除成功！", "消息提示框","uOutMsg.aspx", "alert"));
