@@ -62,6 +62,14 @@ namespace PelnolorBll
         }
 
         /// <summary>
+        /// 获取管理员信息（按id）
+        /// </summary>
+        public WebMasterMdl getInfo(int id)
+        {
+            return wmDal.getInfo(id);
+        }
+
+        /// <summary>
         /// 获取管理员列表（rootadmin、master可看到全部）
         /// </summary>
         public DataTable getList(string strUser)

@@ -421,8 +421,9 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.HiddenField)(sender));
             System.Web.UI.Control @__parameterContainer;
             @__parameterContainer = ((System.Web.UI.Control)(@__ctrl.BindingContainer));
+            // The stored w_pwd is kept in session state under the hidden field's unique ID; the field itself stays empty.
             if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Value = System.Convert.ToString(this.Eval("w_pwd"), System.Globalization.CultureInfo.CurrentCulture);
+                this.Session["siteManger.oldPwd:" + @__ctrl.UniqueID] = System.Convert.ToString(this.Eval("w_pwd"), System.Globalization.CultureInfo.CurrentCulture);
             }
         }
 
@@ -512,7 +513,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.HiddenField)(@__container.FindControl("oldPwd")));
             extractedValues = new System.Collections.Specialized.OrderedDictionary();
             if ((@__ctrl != null)) {
-                extractedValues["w_pwd"] = ((string)(@__ctrl.Value));
+                extractedValues["w_pwd"] = ((string)(this.Session["siteManger.oldPwd:" + @__ctrl.UniqueID]));
             }
             return extractedValues;
         }

@@ -75,7 +75,6 @@
                     <asp:TemplateField HeaderText="登录密码">
                         <EditItemTemplate>
                             <asp:TextBox ID="newPwd" runat="server" TextMode="Password" Text="" ToolTip="不改请留空"></asp:TextBox>
-                            <asp:HiddenField ID="oldPwd" runat="server" Value='<%# Bind("w_pwd") %>' />
                         </EditItemTemplate>
                         <ItemTemplate>
                             <asp:Label ID="Label1" runat="server" Text='<%# Bind("w_pwd") %>'></asp:Label>

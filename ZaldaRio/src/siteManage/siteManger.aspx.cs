@@ -98,7 +98,7 @@ namespace ZaldaRio.siteManage
                 wmMdl.id = int.Parse(gdvManager.Rows[e.RowIndex].Cells[0].Text);
                 string newPwd = ((TextBox)gdvManager.Rows[e.RowIndex].Cells[2].FindControl("newPwd")).Text;
 
-                string oldPwd = ((HiddenField)gdvManager.Rows[e.RowIndex].Cells[2].FindControl("oldPwd")).Value;
+                string oldPwd = wmbll.getInfo(wmMdl.id).pwd;
                 CheckBox workingNm = (CheckBox)gdvManager.Rows[e.RowIndex].Cells[3].Controls[0];
 
                 DropDownList ddlCityModify = (DropDownList)gdvManager.Rows[e.RowIndex].Cells[4].FindControl("ddlCityModify");
