@@ -474,9 +474,9 @@ namespace ASP {
         }
 
         /// <summary>
-        /// These are the header row cells: ID, section, title, author, hits, status, replies,
-        /// recommend, time and select. There are ten columns, and their order must match the cells
-        /// written by the item template.
+        /// These are the header row cells: ID, title, author, hits, status, replies, recommend,
+        /// time and select. There are nine columns, and their order must match the cells written
+        /// by the item template.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control7(System.Web.UI.Control __ctrl) {
@@ -490,7 +490,7 @@ namespace ASP {
             #line hidden
 
             #line 63 "..\..\sitemanage\bbsInfoAdmin.aspx"
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <td align=\"center\" width=\"40px\">\r\n                            <font class=\"en_8pt\">ID</font>\r\n                            </td>\r\n                            <td align=\"center\">\r\n                            <font class=\"en_8pt\">版块</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">标题</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">作者</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">点击数</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">状态</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">回复</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">推荐</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">发布时间</font>\r\n                            </td>\r\n                            <td align=\"center\" class=\"shopping1\">\r\n                            <font class=\"en_8pt\">选择</font>\r\n                            </td>\r\n                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <td align=\"center\" width=\"40px\">\r\n                            <font class=\"en_8pt\">ID</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">标题</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">作者</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">点击数</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">状态</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">回复</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">推荐</font>\r\n                            </td>\r\n                            <td align=\"center\" >\r\n                            <font class=\"en_8pt\">发布时间</font>\r\n                            </td>\r\n                            <td align=\"center\" class=\"shopping1\">\r\n                            <font class=\"en_8pt\">选择</font>\r\n                            </td>\r\n                        "));
 
             #line default
             #line hidden
