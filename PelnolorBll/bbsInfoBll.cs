@@ -44,11 +44,11 @@ namespace PelnolorBll
         }
 
         /// <summary>
-        /// 后台帖子列表，strType：online--已审核；其它--待审核
+        /// 后台帖子列表，strType：online--已审核；其它--待审核；strKey：标题关键词，空则全部
         /// </summary>
-        public DataTable getLst2(string strType)
+        public DataTable getLst2(string strType, string strKey = "")
         {
-            return bioDal.getLst2(strType);
+            return bioDal.getLst2(strType, strKey);
         }
     }
 }

@@ -281,20 +281,24 @@ namespace EvvoTo
             return dds.Tables["bbsInfoLst"];
         }
 
-        public DataTable getLst2(string strType)
+        /// <summary>
+        /// strKey filters the titles; an empty key matches every post.
+        /// </summary>
+        public DataTable getLst2(string strType, string strKey = "")
         {
             List<SqlParameter> parameter = new List<SqlParameter>();
+            parameter.Add(new SqlParameter("@strkey", "%" + strKey + "%"));
             if (strType == "online")
             {
                 strCon = @"select b.a_title,b.a_id,b.a_time,b.a_hits,u.m_userName,b.a_online,b.a_uid,b.a_suggest,
                 (select Count(r.b_id) from da_bbsReply as r where r.b_aid=b.a_id) as huifuCount
-                from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_delete=0 and b.a_online=1 order by b.a_myid asc, b.a_time desc";
+                from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_delete=0 and b.a_online=1 and b.a_title like @strkey order by b.a_myid asc, b.a_time desc";
             }
             else
             {
                 strCon = @"select b.a_title,b.a_id,b.a_time,b.a_hits,u.m_userName,b.a_online,b.a_uid,b.a_suggest,
                 (select Count(r.b_id) from da_bbsReply as r where r.b_aid=b.a_id) as huifuCount
-                from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_delete=0 and b.a_online=0 order by b.a_myid asc, b.a_time desc";
+                from da_bbsInfo as b left join da_member as u on u.m_id=b.a_uid where b.a_delete=0 and b.a_online=0 and b.a_title like @strkey order by b.a_myid asc, b.a_time desc";
             }
             dds = con.ds(strCon, parameter, "bbsInfoLst");
             return dds.Tables["bbsInfoLst"];

@@ -20,7 +20,7 @@ namespace ZaldaRio.siteManage
         protected Repeater dlNewsList;
         protected Wuqi.Webdiyer.AspNetPager AspNetPager1;
         protected Literal ltrNonews;
-        protected static string strkey = "";
+        protected string strkey = "";
 
         CommonClass cc = new CommonClass();
         DataTable dt = null;
@@ -34,6 +34,10 @@ namespace ZaldaRio.siteManage
                 getInfo();
                 getClasslist();
                 delData();
+            }
+            else
+            {
+                strkey = ViewState["strkey"] as string ?? "";
             }
         }
         protected void getInfo()
@@ -82,7 +86,8 @@ namespace ZaldaRio.siteManage
         public void getClasslist()
         {
             getInfo();
-            dt = bioBll.getLst2("online");
+            ViewState["strkey"] = strkey;
+            dt = bioBll.getLst2("online", strkey);
             if (dt.Rows.Count > 0)
             {
                 dlNewsList.Visible = true;

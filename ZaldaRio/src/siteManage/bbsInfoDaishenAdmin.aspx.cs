@@ -20,7 +20,7 @@ namespace ZaldaRio.siteManage
         bbsInfoBll bioBll = new bbsInfoBll();
         CommonClass cc = new CommonClass();
         DataTable dt = null;
-        protected static string strkey = "";
+        protected string strkey = "";
         protected string strSorts;
         protected HtmlForm form1;
         protected Literal ltrInfo;
@@ -39,6 +39,10 @@ namespace ZaldaRio.siteManage
                 getInfo();
                 getClasslist();
                 delData();
+            }
+            else
+            {
+                strkey = ViewState["strkey"] as string ?? "";
             }
         }
         protected void getInfo()
@@ -70,7 +74,8 @@ namespace ZaldaRio.siteManage
         public void getClasslist()//---------------------------------------信息列表
         {
             getInfo();
-            dt = bioBll.getLst2("Offline");
+            ViewState["strkey"] = strkey;
+            dt = bioBll.getLst2("Offline", strkey);
             if (dt.Rows.Count > 0)
             {
                 dlNewsList.Visible = true;
