@@ -20,9 +20,9 @@ namespace ZaldaRio.siteManage
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            CheckCookie();
             if (!IsPostBack)
             {
-                CheckCookie();
                 TixianInit();
             }
 
