@@ -412,6 +412,17 @@ namespace ZaldaRio.Tests
             Assert.Equal("True", Value("select a_suggest from da_bbsInfo where a_id=@p0", post));
             b.Get("/siteManage/bbsInfoAdmin.aspx?action=suggest&id=" + post + "&suggest=True");
             Assert.Equal("False", Value("select a_suggest from da_bbsInfo where a_id=@p0", post));
+            new bbsInfoDal().insert(new bbsInfoMdl { intUid = m.id, strTitle = "二手自行车转让", strContent = "内容", dtAddtime = DateTime.Now });
+            site.Db.Scalar("update da_bbsInfo set a_online=1 where a_title=@p0", "二手自行车转让");
+            b.Get("/siteManage/bbsInfoAdmin.aspx");
+            b.Submit("Button1", "tbSearch", "开店");
+            Assert.Contains("请问怎样开店", b.Html);
+            Assert.DoesNotContain("二手自行车转让", b.Html);
+            Browser other = site.Admin("master");                                  // another manager's list is not filtered
+            other.Get("/siteManage/bbsInfoAdmin.aspx");
+            Assert.Contains("二手自行车转让", other.Html);
+            b.Submit("Button4");
+            Assert.Contains("二手自行车转让", b.Html);
 
             b.Get("/siteManage/bbsInfoReply.aspx?id=" + post);
             Assert.Contains("【请问怎样开店】的回复", b.Text);

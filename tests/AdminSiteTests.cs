@@ -206,6 +206,11 @@ namespace ZaldaRio.Tests
             ClickRow(master, "更新", "更新", Form(master, prefix + "$newPwd", "mgr456", prefix + "$ctl00", null));
             Assert.Contains("恭喜，修改成功！", master.Text);
             Assert.Equal(Md5("mgr456") + "|0", Value("select w_pwd||'|'||w_working from da_WebMaster where w_user='citymgr1'"));
+            ClickRow(master, "citymgr1", "编辑");                                  // the stored password stays on the server
+            Assert.DoesNotContain(Md5("mgr456"), master.Html);
+            ClickRow(master, "更新", "更新", Form(master, prefix + "$newPwd", "", prefix + "$ctl00", null));
+            Assert.Contains("恭喜，修改成功！", master.Text);
+            Assert.Equal(Md5("mgr456"), Value("select w_pwd from da_WebMaster where w_user='citymgr1'"));
 
             string id = Value("select w_id from da_WebMaster where w_user='citymgr1'");
             master.Get("/siteManage/payPwdMdy.aspx?id=" + id + "&manager=citymgr1");

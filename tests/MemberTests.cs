@@ -205,6 +205,11 @@ namespace ZaldaRio.Tests
             b.Get("/user/uOutMsg_view.aspx?id=" + id);
             Assert.Contains("操作有误！", b.Html);
             Assert.DoesNotContain("别人的信", b.Html);
+            b.Get("/user/uMsg.aspx?action=delpro&delId=" + id);                   // nor delete it from either box
+            Assert.Contains("抱歉，删除失败！", b.Html);
+            b.Get("/user/uOutMsg.aspx?action=delpro&delId=" + id);
+            Assert.Contains("抱歉，删除失败！", b.Html);
+            Assert.Equal(other.id.ToString(), Value("select m_inUserId from da_message where m_id=@p0", id));
         }
 
         [Fact]
@@ -320,6 +325,14 @@ namespace ZaldaRio.Tests
             Assert.Contains("【留言的连衣裙】", b.Text);
             Assert.Contains("tsk2", b.Text);
             Assert.Contains("质量很好推荐购买", b.Text);
+
+            new EvvoTo.tskMsgDal().insert(new tskMsgMdl { userId = m.id, tskId = others, info = "别人产品的评论", addTime = DateTime.Now, strTitle = "", intScore = 3 });
+            string foreign = Value("select max(t_id) from da_tskMsg where t_tskId=@p0", others);
+            b.Post("/user/tskMsg.aspx?action=reply&tskid=" + pid, "slRply", "不是我的", "hdnId", foreign);   // a comment on another's product, through one's own
+            Assert.Contains("抱歉，回复失败！", b.Html);
+            b.Get("/user/tskMsg.aspx?action=delete&id=" + foreign + "&tskid=" + pid);
+            Assert.Contains("抱歉，删除失败！", b.Html);
+            Assert.Equal(others + "|", Value("select t_tskId||'|'||coalesce(t_reply,'') from da_tskMsg where t_id=@p0", foreign));
 
             b.Post("/user/tskMsg.aspx?action=reply&tskid=" + pid, "slRply", "谢谢惠顾", "hdnId", tid);
             Assert.Contains("回复成功！", b.Html);
