@@ -383,6 +383,8 @@ namespace ZaldaRio.Tests
             Assert.Contains("<p>" + first + "正文</p>", b.Html);
             Assert.Contains("href=\"?action=view&id=" + secondId + "\">下一条", b.Html);
             Assert.Equal(1, Int("select n_hits from da_news where n_id=@p0", firstId));
+
+            Assert.Contains("<p>" + second + "正文</p>", new Browser(site.BaseUrl).Get("/Public/newsContent.aspx?action=view&id=" + secondId));
         }
 
         [Fact]
@@ -391,9 +393,9 @@ namespace ZaldaRio.Tests
             site.Install();
             Browser b = new Browser(site.BaseUrl);
             string areas = b.Get("/Ajax/GetData.ashx?id=430100&type=area");
-            Assert.Contains("430102芙蓉区", areas);
+            Assert.Contains("430102|芙蓉区", areas);
             Assert.Equal(Int("select count(*) from area where FID='430100'"), areas.Split('$').Length);
-            Assert.Equal("430100长沙市", b.Get("/Ajax/GetData.ashx?id=430000&type=city"));
+            Assert.Equal("430100|长沙市", b.Get("/Ajax/GetData.ashx?id=430000&type=city"));
 
             string one = Unique("小类甲"), two = Unique("小类乙");
             int[] cls = Classes(Unique("联动大类"), one, two);

@@ -26,7 +26,7 @@ namespace Ajax
                 string txt = string.Empty;
                 foreach (DataRow dr in dt.Rows)
                 {
-                    txt = txt + "$" + dr.ItemArray[0].ToString() + dr.ItemArray[1].ToString();
+                    txt = txt + "$" + dr.ItemArray[0].ToString() + "|" + dr.ItemArray[1].ToString();
                 }
                 if (txt.Length > 0)
                 {

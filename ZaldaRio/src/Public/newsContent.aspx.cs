@@ -30,7 +30,8 @@ namespace ZaldaRio.Public
                 int vId = int.Parse(Request["id"]);
 
                 //Cookie获取当前分类ID
-                int hcId = int.Parse(lewgum.Cookie.GetCookie("presentClass"));
+                int hcId;
+                int.TryParse(lewgum.Cookie.GetCookie("presentClass"), out hcId);
 
                 niBll.visitorUpdate(vId);
                 niMdl = niBll.getNewsContent(vId);

@@ -137,7 +137,7 @@ namespace ZaldaRio.siteManage
                         Response.End(); 
                     }
                     gum.gumSms.sendSms(Server.UrlDecode(gum.gumUser.getInfo(gum.gumUser.getNewSerivceIdOrUserId(strdid, 6), "memberName")), "news", "审核不通过", "通知", "admin", strdid, gum.gumTime.GetTime());
-                    gum.gumUser.moneyChange(gum.gumUser.getNewSerivceIdOrUserId(strdid, 6), 5, "新闻审核不通过", "您发布的新闻【" + gum.gumNews.getNewsTitle(strdid) + "】未通过有经验的新闻编辑审核通过，扣除需您5元作为审核费用，请您再返回首页-客服帮助-新闻发布教程了解发布新闻提醒，再继续发布。");
+                    gum.gumUser.moneyChange(gum.gumUser.getNewSerivceIdOrUserId(strdid, 6), -5, "新闻审核不通过", "您发布的新闻【" + gum.gumNews.getNewsTitle(strdid) + "】未通过有经验的新闻编辑审核通过，扣除需您5元作为审核费用，请您再返回首页-客服帮助-新闻发布教程了解发布新闻提醒，再继续发布。");
                     if (cbIfmail.Checked == true)
                     {
                         SendMail(userEmail.Value, "您发布的新闻【" + strdid + "】审核不通过，由于：" + tbWhy.Text.Trim() + ".", "来自管理员的审核通知");

@@ -123,10 +123,10 @@ namespace ZaldaRio.siteManage
             tbWebTitle.Text = model_siteinfo.webTitle;
             tbKeyWords.Text = model_siteinfo.keyWords;
             tbDiscription.Text = model_siteinfo.Discription;
-            // "#.#" drops trailing zeros and rounds to one decimal, so 12.50 shows as "12.5" and 0
+            // "#.##" drops trailing zeros and keeps two decimals, so 12.50 shows as "12.5" and 0
             // shows as an empty box.
-            tbVip.Text = model_siteinfo.vipPrice.ToString("#.#");
-            tbStar.Text = model_siteinfo.starPrice.ToString("#.#");
+            tbVip.Text = model_siteinfo.vipPrice.ToString("#.##");
+            tbStar.Text = model_siteinfo.starPrice.ToString("#.##");
             tbProDay.Text = model_siteinfo.ProtectDay + "";                                   
             tbCompany.Text = model_siteinfo.Company;
 
